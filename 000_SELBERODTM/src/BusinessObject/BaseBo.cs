@@ -1,0 +1,354 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Runtime.InteropServices;
+using System.Xml;
+using CWBaseDefinitions;
+using CWGenericBase;
+using SELBERO.DTM.Cmds;
+using SELBERO.DTM.Communication;
+using SELBERO.DTM.DeviceDescription;
+using SELBERO.DTM.Dtm;
+
+namespace SELBERO.DTM.BusinessObject
+{
+	/// <summary>
+	/// Whether an import of parameters (IDtmParameter.SetParameters) may change a variable.
+	/// </summary>
+	public enum enumReadOnlyHandling
+	{
+		no_read_only		= 0,
+		device_readOnly		= 1,
+		set_readOnly		= 2
+	}
+
+	public enum enumExtensionVariable
+	{
+		NoExtensionVariable	= 0,
+		ExtensionVariable	= 1
+	}
+
+	/// <summary>
+	/// The DTM's business object: its variables by id, the commands that carry them to and from the
+	/// device, the cyclic readers, the print tree and the texts. A DTM derives from it and fills it
+	/// in OnInitializeDataset.
+	/// </summary>
+	[ComVisible(false)]
+	public class BaseBo : CWBaseBO
+	{
+		#region [ Variables ]
+
+		/// <summary>One registered variable with what the business object keeps about it.</summary>
+		private class BoVariable
+		{
+			public CWGenericDataType Object;
+			public object DefaultValue;
+			public PERSISTENT Persistent;
+			public bool Persist;
+			public enumReadOnlyHandling ReadOnlyHandling;
+			public bool Parameter;
+		}
+
+		public const string CPERSISTENT_KEY = "SELBERO_RESULT_XML";
+
+		private readonly string m_DataPath;
+		private readonly bool m_SupportOnlineVariables;
+		private readonly CWTracer m_Tracer = new CWTracer("BaseBo");
+		private readonly Dictionary<int, BoVariable> m_Variables = new Dictionary<int, BoVariable>();
+		private readonly List<int> m_VariableOrder = new List<int>();
+		private readonly Hashtable m_Cmds = new Hashtable();
+		private readonly List<BaseCmd> m_UploadCmds = new List<BaseCmd>();
+		private readonly List<BaseCmd> m_DownloadCmds = new List<BaseCmd>();
+		private readonly List<BaseCmd> m_OnlineCmds = new List<BaseCmd>();
+		private readonly List<CyclicCmdReader> m_CyclicReaders = new List<CyclicCmdReader>();
+		private DeviceDescriptorList m_DeviceDescriptorList = null;
+		private DeviceDescriptor m_DeviceDescriptor = null;
+		private int m_ValidateVariable = 0;
+		private int m_LastValidationFailVariable = 0;
+
+		#endregion
+
+		#region [ CTOR ]
+
+		public BaseBo(string datapath, bool supportonlinevariables)
+		{
+			m_DataPath = datapath;
+			m_SupportOnlineVariables = supportonlinevariables;
+		}
+
+		#endregion
+
+		#region [ Properties ]
+
+		public string DataPath
+		{
+			get { return m_DataPath; }
+		}
+
+		public bool SupportOnlineVariables
+		{
+			get { return m_SupportOnlineVariables; }
+		}
+
+		public CWTracer Tracer
+		{
+			get { return m_Tracer; }
+		}
+
+		/// <summary>The device list of the data path, read on first use.</summary>
+		public DeviceDescriptorList DeviceDescriptorList
+		{
+			get
+			{
+				if (m_DeviceDescriptorList == null)
+				{
+					m_DeviceDescriptorList = GetDeviceDescriptorList();
+				}
+				return m_DeviceDescriptorList;
+			}
+		}
+
+		/// <summary>The descriptor of the device type the dataset was built for.</summary>
+		public DeviceDescriptor DeviceDescriptor
+		{
+			get { return m_DeviceDescriptor; }
+		}
+
+		/// <summary>The variable the GUI writes through, and the one that names the last refused input.</summary>
+		public int ValidateVariable
+		{
+			get { return m_ValidateVariable; }
+		}
+
+		public int LastValidationFailVariable
+		{
+			get { return m_LastValidationFailVariable; }
+		}
+
+		internal IList<BaseCmd> UploadCmds
+		{
+			get { return m_UploadCmds; }
+		}
+
+		internal IList<BaseCmd> DownloadCmds
+		{
+			get { return m_DownloadCmds; }
+		}
+
+		internal IList<BaseCmd> OnlineCmds
+		{
+			get { return m_OnlineCmds; }
+		}
+
+		#endregion
+
+		#region [ Dataset ]
+
+		/// <summary>Builds the dataset for the named device type, or the first one of the list.</summary>
+		public override bool InitializeDataset(string deviceName)
+		{
+			DeviceDescriptor devdesc = DeviceDescriptorList.GetDescriptionByName(deviceName);
+
+			if (devdesc == null)
+			{
+				return false;
+			}
+			m_DeviceDescriptor = devdesc;
+			OnInitializeDataset(devdesc);
+			return true;
+		}
+
+		protected virtual void OnInitializeDataset(DeviceDescriptor devdesc)
+		{
+		}
+
+		protected virtual DeviceDescriptorList GetDeviceDescriptorList()
+		{
+			return new DeviceDescriptorList(Tracer, DataPath);
+		}
+
+		/// <summary>The name the GUI and the files know a variable by.</summary>
+		protected virtual string GetVariableName(int var)
+		{
+			return var.ToString(CultureInfo.InvariantCulture);
+		}
+
+		public CWGenericDataType AddObjectInt(int id, object value, string unit)
+		{
+			return AddObjectInt(id, value, unit, PERSISTENT.PERSISTENT_NONE, false, null, enumReadOnlyHandling.no_read_only, false, false, value);
+		}
+
+		public CWGenericDataType AddObjectInt(int id, object value, string unit, PERSISTENT persistent, bool persist, ObjectChanged changed, bool parameter)
+		{
+			return AddObjectInt(id, value, unit, persistent, persist, changed, enumReadOnlyHandling.no_read_only, parameter, false, value);
+		}
+
+		public CWGenericDataType AddObjectInt(int id, object value, string unit, PERSISTENT persistent, bool persist, ObjectChanged changed, enumReadOnlyHandling readonlyhandling, bool parameter)
+		{
+			return AddObjectInt(id, value, unit, persistent, persist, changed, readonlyhandling, parameter, false, value);
+		}
+
+		public CWGenericDataType AddObjectInt(int id, object value, string unit, PERSISTENT persistent, bool persist, ObjectChanged changed, enumReadOnlyHandling readonlyhandling, bool parameter, bool online, object defaultvalue, enumExtensionVariable extension)
+		{
+			return AddObjectInt(id, value, unit, persistent, persist, changed, readonlyhandling, parameter, online, defaultvalue);
+		}
+
+		/// <summary>
+		/// Registers a variable. persist: saved with the project; parameter: part of the FDT
+		/// parameter document; defaultvalue: the value a reset gives (null: the start value).
+		/// </summary>
+		public CWGenericDataType AddObjectInt(int id, object value, string unit, PERSISTENT persistent, bool persist, ObjectChanged changed, enumReadOnlyHandling readonlyhandling, bool parameter, bool online, object defaultvalue)
+		{
+			BoVariable var = new BoVariable();
+
+			var.Object = new CWGenericDataType(id, GetVariableName(id), value, unit);
+			var.DefaultValue = defaultvalue ?? value;
+			var.Persistent = persistent;
+			var.Persist = persist;
+			var.ReadOnlyHandling = readonlyhandling;
+			var.Parameter = parameter;
+			if (changed != null)
+			{
+				var.Object.AddDelegate(changed);
+			}
+			if (m_Variables.ContainsKey(id) == false)
+			{
+				m_VariableOrder.Add(id);
+			}
+			m_Variables[id] = var;
+			return var.Object;
+		}
+
+		/// <summary>The business object keeps one set of values; every dataset reads and writes it.</summary>
+		public override CWGenericDataType GetObject(DATASET dataset, int id)
+		{
+			BoVariable var;
+
+			return m_Variables.TryGetValue(id, out var) ? var.Object : null;
+		}
+
+		public CWGenericDataType GetObject(string name)
+		{
+			foreach (BoVariable var in m_Variables.Values)
+			{
+				if (var.Object.Name == name)
+				{
+					return var.Object;
+				}
+			}
+			return null;
+		}
+
+		public void SetValidationVariables(int validatevariable, int lastvalidationfailvariable)
+		{
+			m_ValidateVariable = validatevariable;
+			m_LastValidationFailVariable = lastvalidationfailvariable;
+		}
+
+		/// <summary>Sets every variable to its default value and tells the user why.</summary>
+		public void ResetAllValuesToDefault(string msgkey)
+		{
+			foreach (int id in m_VariableOrder)
+			{
+				BoVariable var = m_Variables[id];
+
+				var.Object.Value = var.DefaultValue;
+			}
+			if (DTMModule != null && string.IsNullOrEmpty(msgkey) == false)
+			{
+				DTMModule.Events.OnErrorMessage(GetLangStringMsg(msgkey, ""));
+			}
+		}
+
+		/// <summary>
+		/// A value the user entered; it is converted to the kind of value the variable holds. False
+		/// when there is no such variable or the value does not fit.
+		/// </summary>
+		public virtual bool WriteGUIValue(DATASET dataset, int objectid, object value)
+		{
+			CWGenericDataType obj = GetObject(dataset, objectid);
+
+			if (obj == null)
+			{
+				return false;
+			}
+			try
+			{
+				if (obj.Value != null && value != null && (obj.Value is string) == false && obj.Value.GetType() != value.GetType())
+				{
+					value = Convert.ChangeType(value, obj.Value.GetType(), CultureInfo.InvariantCulture);
+				}
+				obj.Value = value;
+				obj.Status = OBJECT_STATUS.CHANGED;
+			}
+			catch (FormatException)
+			{
+				return false;
+			}
+			catch (OverflowException)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		#endregion
+
+		#region [ Commands ]
+
+		/// <summary>
+		/// Registers a command under its hash key: upload reads it from the device, download writes
+		/// it to the device, online reads it when the GUI reads the device's values.
+		/// </summary>
+		public void AddCmd(BaseCmd cmd, bool upload, bool download, bool online)
+		{
+			m_Cmds[cmd.HashKey] = cmd;
+			if (upload)
+			{
+				m_UploadCmds.Add(cmd);
+			}
+			if (download)
+			{
+				m_DownloadCmds.Add(cmd);
+			}
+			if (online)
+			{
+				m_OnlineCmds.Add(cmd);
+			}
+		}
+
+		public object GetCmd(string hashkey)
+		{
+			return m_Cmds[hashkey];
+		}
+
+		public void AddCyclicDataReader(CyclicCmdReader reader)
+		{
+			m_CyclicReaders.Add(reader);
+		}
+
+		#endregion
+
+		#region [ Texts ]
+
+		/// <summary>The text of a label, or the default when the label module has none.</summary>
+		public string GetLangString(string key, string defaultvalue)
+		{
+			LabelModule labels = (DTMModule == null) ? null : DTMModule.Components.GetComponent(DTMStaticHelpers.CLABELMODULE) as LabelModule;
+			string text = (labels == null) ? null : labels.GetText(key);
+
+			return text ?? defaultvalue;
+		}
+
+		/// <summary>A message text with its argument put in place of "{0}".</summary>
+		public string GetLangStringMsg(string key, string argument)
+		{
+			string text = GetLangString(key, "#" + key + "# {0}");
+
+			return text.Replace("{0}", argument ?? "");
+		}
+
+		#endregion
+	}
+}
