@@ -10,6 +10,7 @@ using SELBERO.DTM.Cmds;
 using SELBERO.DTM.Communication;
 using SELBERO.DTM.DeviceDescription;
 using SELBERO.DTM.Dtm;
+using SELBERO.DTM.Printing;
 
 namespace SELBERO.DTM.BusinessObject
 {
@@ -50,8 +51,6 @@ namespace SELBERO.DTM.BusinessObject
 			public bool Parameter;
 		}
 
-		public const string CPERSISTENT_KEY = "SELBERO_RESULT_XML";
-
 		private readonly string m_DataPath;
 		private readonly bool m_SupportOnlineVariables;
 		private readonly CWTracer m_Tracer = new CWTracer("BaseBo");
@@ -62,6 +61,7 @@ namespace SELBERO.DTM.BusinessObject
 		private readonly List<BaseCmd> m_DownloadCmds = new List<BaseCmd>();
 		private readonly List<BaseCmd> m_OnlineCmds = new List<BaseCmd>();
 		private readonly List<CyclicCmdReader> m_CyclicReaders = new List<CyclicCmdReader>();
+		private readonly Hashtable m_PrintMenus = new Hashtable();
 		private DeviceDescriptorList m_DeviceDescriptorList = null;
 		private DeviceDescriptor m_DeviceDescriptor = null;
 		private int m_ValidateVariable = 0;
@@ -230,14 +230,9 @@ namespace SELBERO.DTM.BusinessObject
 
 		public CWGenericDataType GetObject(string name)
 		{
-			foreach (BoVariable var in m_Variables.Values)
-			{
-				if (var.Object.Name == name)
-				{
-					return var.Object;
-				}
-			}
-			return null;
+			BoVariable var = Find(name);
+
+			return var == null ? null : var.Object;
 		}
 
 		public void SetValidationVariables(int validatevariable, int lastvalidationfailvariable)
@@ -326,6 +321,131 @@ namespace SELBERO.DTM.BusinessObject
 		public void AddCyclicDataReader(CyclicCmdReader reader)
 		{
 			m_CyclicReaders.Add(reader);
+		}
+
+		#endregion
+
+		#region [ Printing ]
+
+		public void AddPrintMenu(PrintRootMenu menu)
+		{
+			m_PrintMenus[menu.Name] = menu;
+		}
+
+		public PrintRootMenu GetPrintMenu(string name)
+		{
+			return m_PrintMenus[name] as PrintRootMenu;
+		}
+
+		#endregion
+
+		#region [ Export and persistence ]
+
+		/// <summary>One DtmVariable element per parameter variable: name, value, unit and, with labels, its caption.</summary>
+		public override bool ExportVariables(XmlDocument xmldoc, XmlNode rootNode, EXPORT exportMode)
+		{
+			foreach (int id in m_VariableOrder)
+			{
+				BoVariable var = m_Variables[id];
+
+				if (var.Parameter)
+				{
+					XmlElement element = FdtXml.Add(rootNode, "DtmVariable");
+
+					FdtXml.SetFdt(element, "name", var.Object.Name);
+					element.SetAttribute("value", var.Object.String);
+					element.SetAttribute("unit", var.Object.Unit);
+					if (exportMode == EXPORT.INCL_LABEL)
+					{
+						element.SetAttribute("label", GetLangString(var.Object.Name, var.Object.Name));
+					}
+				}
+			}
+			return true;
+		}
+
+		/// <summary>Takes the values of the parameter variables that an import may change.</summary>
+		public override bool ImportVariables(XmlDocument xmldoc)
+		{
+			XmlNamespaceManager ns = new XmlNamespaceManager(xmldoc.NameTable);
+
+			ns.AddNamespace("fdt", FdtXml.CFDTNAMESPACE);
+			foreach (XmlElement element in xmldoc.SelectNodes("//*[local-name()='DtmVariable']", ns))
+			{
+				BoVariable var = Find(element.GetAttribute("name", FdtXml.CFDTNAMESPACE));
+
+				if (var != null && var.Parameter && var.ReadOnlyHandling == enumReadOnlyHandling.no_read_only)
+				{
+					SetTyped(var.Object, element.GetAttribute("value"));
+				}
+			}
+			return true;
+		}
+
+		/// <summary>The persistent variables as one document under CPERSISTENT_KEY.</summary>
+		public override Hashtable SavePersistentData()
+		{
+			XmlDocument doc = new XmlDocument();
+			XmlElement root = doc.CreateElement("DtmData");
+			Hashtable data = new Hashtable();
+
+			root.SetAttribute("deviceType", DTMModule.DtmDeviceName);
+			doc.AppendChild(root);
+			foreach (int id in m_VariableOrder)
+			{
+				BoVariable var = m_Variables[id];
+
+				if (var.Persist)
+				{
+					XmlElement element = doc.CreateElement("Variable");
+					element.SetAttribute("name", var.Object.Name);
+					element.InnerText = var.Object.String;
+					root.AppendChild(element);
+				}
+			}
+			data[CPERSISTENT_KEY] = doc.OuterXml;
+			return data;
+		}
+
+		public override void LoadPersistentData(Hashtable dict)
+		{
+			XmlDocument doc = new XmlDocument();
+
+			doc.LoadXml((string)dict[CPERSISTENT_KEY]);
+			foreach (XmlElement element in doc.DocumentElement.GetElementsByTagName("Variable"))
+			{
+				BoVariable var = Find(element.GetAttribute("name"));
+
+				if (var != null && var.Persist)
+				{
+					SetTyped(var.Object, element.InnerText);
+				}
+			}
+		}
+
+		private BoVariable Find(string name)
+		{
+			foreach (BoVariable var in m_Variables.Values)
+			{
+				if (var.Object.Name == name)
+				{
+					return var;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>Sets a value from its text as the kind of value the variable holds.</summary>
+		private static void SetTyped(CWGenericDataType obj, string text)
+		{
+			if (obj.Value == null || obj.Value is string)
+			{
+				obj.Value = text;
+			}
+			else
+			{
+				obj.Value = Convert.ChangeType(text, obj.Value.GetType(), CultureInfo.InvariantCulture);
+			}
 		}
 
 		#endregion

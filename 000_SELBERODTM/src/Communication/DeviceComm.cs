@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Runtime.InteropServices;
 using CWBaseDefinitions;
 using CWGenericBase;
@@ -8,7 +9,8 @@ namespace SELBERO.DTM.Communication
 {
 	/// <summary>
 	/// The DTM's communication with its device: upload reads the commands the business object
-	/// registered for upload, download writes those registered for download, each as one block.
+	/// registered for upload or for online reading, download writes those registered for
+	/// download, each as one block.
 	/// </summary>
 	[ComVisible(false)]
 	public abstract class DeviceComm : CWBaseComm
@@ -27,7 +29,7 @@ namespace SELBERO.DTM.Communication
 		{
 			TransactionQueue queue = new TransactionQueue();
 
-			foreach (BaseCmd cmd in ((BaseBo)BOModule).UploadCmds)
+			foreach (BaseCmd cmd in ((BaseBo)BOModule).UploadCmds.Union(((BaseBo)BOModule).OnlineCmds))
 			{
 				queue.Add(cmd.GetReadTransaction(CommunicationReference));
 			}

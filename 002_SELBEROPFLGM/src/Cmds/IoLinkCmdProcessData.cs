@@ -15,10 +15,10 @@ namespace SELBERO.PF.LGM.Cmds
 		private const int CVARPROCESSDATA = 0;
 		
 		/// <summary>
-		/// Process data uses index 0, not a parameter index.
+		/// Reads the input process data, which has no parameter index.
 		/// </summary>
 		public IoLinkCmdProcessData(BaseBo bo, int varprocessdata) :
-			base(bo, 0, varprocessdata)
+			base(bo, enumIOLinkDirection.Input, varprocessdata)
 		{
 		}
 

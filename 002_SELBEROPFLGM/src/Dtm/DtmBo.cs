@@ -183,33 +183,33 @@ namespace SELBERO.PF.LGM.Dtm
                 m_IOLinkDeviceId3 = localDeviceDesc.IoLinkDeviceId3;
 
                 // Add all objects
-                this.AddObjectInt((int)VAR.ObjDtmInfoText, devdesc.DeviceName, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false);
-                this.AddObjectInt((int)VAR.ObjDtmInfoPicture, devdesc.DevicePicture, "");
-                this.AddObjectInt((int)VAR.ObjDtmInfoIcon, global::System.IO.Path.Combine(this.DataPath, "IOLINK.PNG"), "");
+                this.AddObjectInt((int)VAR.VarDeviceName, devdesc.DeviceName, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false);
+                this.AddObjectInt((int)VAR.PictureDeviceLogo, devdesc.DevicePicture, "");
+                this.AddObjectInt((int)VAR.PictureSubManufacturerLogo, global::System.IO.Path.Combine(this.DataPath, "IOLINK.PNG"), "");
 
-                this.AddObjectInt((int)VAR.DtmDeviceLength, localDeviceDesc.DeviceLength, "");
+                this.AddObjectInt((int)VAR.VarDeviceLength, localDeviceDesc.DeviceLength, "");
 
                 this.AddObjectInt((int)VAR.MenuParameter, 0, "");
                 this.AddObjectInt((int)VAR.MenuMeasurementValue, 0, "");
-                this.AddObjectInt((int)VAR.MenuSensorConfiguration, 0, "");
+                this.AddObjectInt((int)VAR.MenuMeasurementConfiguration, 0, "");
 
                 this.AddObjectInt((int)VAR.VarDeviceType, 0, "");
 
                 // Online mode and the upload and download buttons are status variables that start
                 // at 1.
                 this.AddObjectInt((int)VAR.VarOnlineMode, 1, "", PERSISTENT.PERSISTENT_STATUS, true, null, enumReadOnlyHandling.device_readOnly, true, false, null);
-                this.AddObjectInt((int)VAR.VarButtonUpload, 1, "", PERSISTENT.PERSISTENT_STATUS, true, null, enumReadOnlyHandling.set_readOnly, true, false, null);
-                this.AddObjectInt((int)VAR.VarButtonDownload, 1, "", PERSISTENT.PERSISTENT_STATUS, true, null, enumReadOnlyHandling.set_readOnly, true, false, null);
+                this.AddObjectInt((int)VAR.ButtonUpload, 1, "", PERSISTENT.PERSISTENT_STATUS, true, null, enumReadOnlyHandling.set_readOnly, true, false, null);
+                this.AddObjectInt((int)VAR.ButtonDownload, 1, "", PERSISTENT.PERSISTENT_STATUS, true, null, enumReadOnlyHandling.set_readOnly, true, false, null);
 
-                this.AddObjectInt((int)VAR.VarDeviceManufacturer, "", "");
-                this.AddObjectInt((int)VAR.VarDeviceName, "", "");
-                // Manufacturer and device name are registered as the validation pair for this
-                // dataset.
-                this.SetValidationVariables((int)VAR.VarDeviceManufacturer, (int)VAR.VarDeviceName);
+                this.AddObjectInt((int)VAR.VarValidateVariable, "", "");
+                this.AddObjectInt((int)VAR.VarLastValidationFailVariable, "", "");
+                // The validation and last-validation-fail variables that the UI pages use are
+                // registered as the validation pair for this dataset.
+                this.SetValidationVariables((int)VAR.VarValidateVariable, (int)VAR.VarLastValidationFailVariable);
 
                 this.AddObjectInt((int)VAR.VarDeviceText, "", "");
 
-                this.AddObjectInt((int)VAR.VarDeviceVendorName, "-/-", "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
+                this.AddObjectInt((int)VAR.VarDeviceManufacturer, "-/-", "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
                 this.AddObjectInt((int)VAR.VarDeviceFamily, "-/-", "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
                 this.AddObjectInt((int)VAR.VarDevicePartNumber, "-/-", "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
                 this.AddObjectInt((int)VAR.VarDeviceSerial, "-/-", "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
@@ -227,7 +227,7 @@ namespace SELBERO.PF.LGM.Dtm
                 this.AddObjectInt((int)VAR.VarProductText, "", "");
 
                 // Measuremnt Value Mode 
-                this.AddObjectInt((int)VAR.VarMeasurementValueModeSelection, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
+                this.AddObjectInt((int)VAR.VarMeasurementSelection, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
                 // Keeps the object so the status delegate can be attached. Status changes on the
                 // mode then reach the three sub-values through
                 // OnMeasurementValueModeStatusChanged.
@@ -250,17 +250,17 @@ namespace SELBERO.PF.LGM.Dtm
                 this.AddObjectInt((int)VAR.VarGapTolerance, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
                 this.AddObjectInt((int)VAR.VarGapCoverage, 0, "%", PERSISTENT.PERSISTENT_STATUS, true, null, true);
 
-                this.AddObjectInt((int)VAR.VarTeachIn, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
-                this.AddObjectInt((int)VAR.VarObjectTeachInButton, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
-                this.AddObjectInt((int)VAR.VarObjectTeachInDone, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
+                this.AddObjectInt((int)VAR.ButtonTeachInObjectTI, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
+                this.AddObjectInt((int)VAR.ButtonTeachInLocalTI, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
+                this.AddObjectInt((int)VAR.ButtonTeachInLocalTIActive, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
                 this.AddObjectInt((int)VAR.VarTeachMode, 0, "");
 
-                this.AddObjectInt((int)VAR.VarPinFourOutput, -1, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false, false, -1);
-                this.AddObjectInt((int)VAR.VarPinTwoInput, -1, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false, false, -1);
+                this.AddObjectInt((int)VAR.VarTeachInStatusObject, -1, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false, false, -1);
+                this.AddObjectInt((int)VAR.VarTeachInStatusBlanking, -1, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false, false, -1);
 
-                this.AddObjectInt((int)VAR.VarTestMode, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, enumReadOnlyHandling.device_readOnly, true, true, -1);
+                this.AddObjectInt((int)VAR.VarSwitchingSignalPolarity, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, enumReadOnlyHandling.device_readOnly, true, true, -1);
                 this.AddObjectInt((int)VAR.VarSwitchingSignalOffDelay, 0, "ms", PERSISTENT.PERSISTENT_STATUS, true, null, true);
-                this.AddObjectInt((int)VAR.VarOutputType, "", "");
+                this.AddObjectInt((int)VAR.VarOutputType, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
 
                 this.AddObjectInt((int)VAR.VarBlankingField1Position1, 0, "mm", PERSISTENT.PERSISTENT_STATUS, true, null, true);
                 this.AddObjectInt((int)VAR.VarBlankingField1Position2, 0, "mm", PERSISTENT.PERSISTENT_STATUS, true, null, true);
@@ -270,9 +270,9 @@ namespace SELBERO.PF.LGM.Dtm
                 this.AddObjectInt((int)VAR.VarBlankingField2Position2, 0, "mm", PERSISTENT.PERSISTENT_STATUS, true, null, true);
                 this.AddObjectInt((int)VAR.VarBlankingField2Tolerance, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
 
-                this.AddObjectInt((int)VAR.VarBlankingFieldTeachInButton, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
-                this.AddObjectInt((int)VAR.VarBlankingFieldTeachIn, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
-                this.AddObjectInt((int)VAR.VarBlankingFieldTeachInDone, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
+                this.AddObjectInt((int)VAR.ButtonTeachInBlankingBlankTI, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
+                this.AddObjectInt((int)VAR.ButtonTeachInBlankingLocalTI, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
+                this.AddObjectInt((int)VAR.ButtonTeachInBlankingLocalTIActive, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
 
                 this.AddObjectInt((int)VAR.VarBlankingField1Mode, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, enumReadOnlyHandling.device_readOnly, true, true, 0);
                 this.AddObjectInt((int)VAR.VarBlankingField2Mode, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, enumReadOnlyHandling.device_readOnly, true, true, 0);
@@ -285,10 +285,11 @@ namespace SELBERO.PF.LGM.Dtm
                 // The threshold is the only variable here with a change handler. That handler
                 // keeps VarStabilityControlReference in step with it.
                 this.AddObjectInt((int)VAR.VarSignalThreshold, 0, "", PERSISTENT.PERSISTENT_STATUS, true, new CWGenericBase.ObjectChanged(OnSignalThresholdChanged), true);
+                this.AddObjectInt((int)VAR.VarSignalThresholdUnit, "", "");
                 this.AddObjectInt((int)VAR.VarStabilityControlReference, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, true);
                 this.AddObjectInt((int)VAR.VarSignalHysteresis, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
                 this.AddObjectInt((int)VAR.VarStabilityControlThreshold, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
-                this.AddObjectInt((int)VAR.VarSwitchingSignalPolarity, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
+                this.AddObjectInt((int)VAR.VarStabilityControlPolarity, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
                 this.AddObjectInt((int)VAR.VarSignalAcquisitionInfo, "", "");
 
                 this.AddObjectInt((int)VAR.VarEventParameterChanged, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
@@ -297,24 +298,24 @@ namespace SELBERO.PF.LGM.Dtm
                 this.AddObjectInt((int)VAR.VarEventTestMode, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
                 this.AddObjectInt((int)VAR.VarEventOvertemperature, 0, "", PERSISTENT.PERSISTENT_STATUS, false, null, true);
 
-                this.AddObjectInt((int)VAR.VarPowerSaveModePowerDown, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, enumReadOnlyHandling.device_readOnly, true, true, -1);
                 this.AddObjectInt((int)VAR.VarLocalControl, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
                 this.AddObjectInt((int)VAR.VarLocalControlInfo, "", "");
 
                 this.AddObjectInt((int)VAR.VarOperationHours, "-/-", "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
-                // Process data and observe data start and reset to 65536, the same value given as
-                // default.
+                // Process data and the measurement value start and reset to 65536, the same value
+                // given as default.
                 this.AddObjectInt((int)VAR.VarProcessData, 65536, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 65536);
                 this.AddObjectInt((int)VAR.VarTemperatureIndicator, -1, "", PERSISTENT.PERSISTENT_DEVICE, false, null, enumReadOnlyHandling.no_read_only, false, false, -1);
 
-                this.AddObjectInt((int)VAR.VarSignalStabilityAlarm, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, true);
-                this.AddObjectInt((int)VAR.VarSignalStabilized, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, true);
-                this.AddObjectInt((int)VAR.VarObserveData, 65536, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 65536);
+                this.AddObjectInt((int)VAR.VarStateEnergySave, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, true);
+                this.AddObjectInt((int)VAR.VarStateTestMode, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, true);
+                this.AddObjectInt((int)VAR.VarMeasurementValue, 65536, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 65536);
                 this.AddObjectInt((int)VAR.VarEventsCounter, "", "", PERSISTENT.PERSISTENT_DEVICE, true, null, true);
-                this.AddObjectInt((int)VAR.VarButtonEventsClear, 0, "");
+                this.AddObjectInt((int)VAR.VarEventMonitor, "", "");
+                this.AddObjectInt((int)VAR.ButtonEventMonitorClear, 0, "");
 
-                this.AddObjectInt((int)VAR.VarBlankingField1Status, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 0);
-                this.AddObjectInt((int)VAR.VarBlankingField2Status, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 0);
+                this.AddObjectInt((int)VAR.VarButtonMenu, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 0);
+                this.AddObjectInt((int)VAR.VarButtonOk, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 0);
 
                 // The event list variable is handed to the communication module, which fills it.
                 // This requires CommModule to be an IoLinkDeviceComm.
@@ -324,21 +325,31 @@ namespace SELBERO.PF.LGM.Dtm
                 this.AddObjectInt((int)VAR.VarDiagnosisInfo, "", "");
                 this.AddObjectInt((int)VAR.VarServiceInfo, "", "");
 
-                this.AddObjectInt((int)VAR.VarMeasuringDistance, "-/-", "mm", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
-                this.AddObjectInt((int)VAR.VarBeamModeNumber, -1, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, -1);
-                this.AddObjectInt((int)VAR.VarLocatorStatus, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 0);
-                this.AddObjectInt((int)VAR.VarObjectPosition, "-/-", "mm", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
-                this.AddObjectInt((int)VAR.VarActiveGapPosition1, "-/-", "mm", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
-                this.AddObjectInt((int)VAR.VarActiveGapPosition2, "-/-", "mm", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
-                this.AddObjectInt((int)VAR.VarInactiveGapPosition1, 0, "mm", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 0);
-                this.AddObjectInt((int)VAR.VarInactiveGapPosition2, 0, "mm", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 0);
-                this.AddObjectInt((int)VAR.VarTeachDirection, -1, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, -1);
-                this.AddObjectInt((int)VAR.VarBlankingField, -1, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, -1);
+                this.AddObjectInt((int)VAR.VarMeasurementValueDisplay, "-/-", "mm", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
+                this.AddObjectInt((int)VAR.VarSwitchingSignal, -1, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, -1);
+                this.AddObjectInt((int)VAR.VarSwitchingSignalLed, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 0);
+                this.AddObjectInt((int)VAR.VarTotalObjectHeight, "-/-", "mm", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
+                this.AddObjectInt((int)VAR.VarPosition1, "-/-", "mm", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
+                this.AddObjectInt((int)VAR.VarPosition2, "-/-", "mm", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, "-/-");
+                this.AddObjectInt((int)VAR.VarPosition1Value, 0, "mm", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 0);
+                this.AddObjectInt((int)VAR.VarPosition2Value, 0, "mm", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, 0);
+                this.AddObjectInt((int)VAR.VarStabilityControl, -1, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, -1);
+                this.AddObjectInt((int)VAR.VarSynchronizationStatus, -1, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.no_read_only, false, false, -1);
                 this.AddObjectInt((int)VAR.VarTeachInInfo, "", "");
 
                 this.AddObjectInt((int)VAR.VarPowerSaveModeActiveTime, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
                 this.AddObjectInt((int)VAR.VarDelayPowerSafeMode, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
-                this.AddObjectInt((int)VAR.VarActiveEvents, "", "");
+                this.AddObjectInt((int)VAR.VarTrendData, "", "");
+                // Trend page settings: every curve shown, cycle entry 0 (250 ms), follow mode on.
+                this.AddObjectInt((int)VAR.VarTrendCycleTime, 0, "");
+                this.AddObjectInt((int)VAR.VarTrendFollowMode, 1, "");
+                this.AddObjectInt((int)VAR.VarTrendSWSIG, 1, "");
+                this.AddObjectInt((int)VAR.VarTrendSTABCTRL, 1, "");
+                this.AddObjectInt((int)VAR.VarTrendSYNCHRON, 1, "");
+                this.AddObjectInt((int)VAR.VarTrendOBJHEIGHT, 1, "");
+                this.AddObjectInt((int)VAR.VarTrendLOWPOS, 1, "");
+                this.AddObjectInt((int)VAR.VarTrendHIGHPOS, 1, "");
+                this.AddObjectInt((int)VAR.VarTrendMEASVALUE, 1, "");
 
                 this.AddObjectInt((int)VAR.VarWorkingRangeSupport, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
                 this.AddObjectInt((int)VAR.VarObjectResolution, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
@@ -349,7 +360,7 @@ namespace SELBERO.PF.LGM.Dtm
                 this.AddObjectInt((int)VAR.VarCyleTime, 0, "", PERSISTENT.PERSISTENT_STATUS, true, null, true);
                 this.AddObjectInt((int)VAR.VarDeviceCharacteristicInfo, "", "");
 
-                this.AddObjectInt((int)VAR.VarRestoreFactorySettings, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
+                this.AddObjectInt((int)VAR.ButtonRestoreFactorySettings, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
                 this.AddObjectInt((int)VAR.VarLocatorIndication, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false);
 
                 this.AddObjectInt((int)VAR.VarBeamCount, "-/-", "Beams", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false, false, "-/-");
@@ -367,14 +378,13 @@ namespace SELBERO.PF.LGM.Dtm
                 this.AddObjectInt((int)VAR.VarIOLinkSIOSupport, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false, false, 0);
 
                 //Hidden Variables
-                this.AddObjectInt((int)VAR.VarDtmInfoVersion, "1.0.2.5", "", PERSISTENT.PERSISTENT_DEVICE, true, null, false);
-                this.AddObjectInt((int)VAR.VarDtmInfoBuildDate, DtmConsts.CDEV_DATE.ToShortDateString(), "", PERSISTENT.PERSISTENT_DEVICE, true, null, false);
+                this.AddObjectInt((int)VAR.VarDtmVersion, "1.0.2.5", "", PERSISTENT.PERSISTENT_DEVICE, true, null, false);
+                this.AddObjectInt((int)VAR.VarDtmBuildDate, DtmConsts.CDEV_DATE.ToShortDateString(), "", PERSISTENT.PERSISTENT_DEVICE, true, null, false);
 
                 IoLinkBaseCmd cmd = null;
-                // One bulk read on index 237 fills all listed status variables. The ids are passed
-                // in a fixed order, so adding or reordering them changes which field each variable
-                // receives.
-                cmd = new IoLinkCmdBulkData(this, 237, (int)VAR.VarSignalStabilityAlarm, (int)VAR.VarSignalStabilized, (int)VAR.VarObserveData, (int)VAR.VarMeasuringDistance, (int)VAR.VarBeamModeNumber, (int)VAR.VarLocatorStatus, (int)VAR.VarObjectPosition, (int)VAR.VarActiveGapPosition1, (int)VAR.VarActiveGapPosition2, (int)VAR.VarTeachDirection, (int)VAR.VarBlankingField, (int)VAR.VarPowerSaveModePowerDown, (int)VAR.VarBlankingField1Status, (int)VAR.VarBlankingField2Status, (int)VAR.VarPinFourOutput, (int)VAR.VarPinTwoInput, (int)VAR.VarActiveEvents, (int)VAR.VarTestMode, (int)VAR.VarMeasurementValueMode, (int)VAR.VarInactiveGapPosition1, (int)VAR.VarInactiveGapPosition2);
+                // One bulk read on index 237 fills all listed status variables. The ids follow the
+                // parameter order of the IoLinkCmdBulkData constructor.
+                cmd = new IoLinkCmdBulkData(this, 237, (int)VAR.VarStateEnergySave, (int)VAR.VarStateTestMode, (int)VAR.VarMeasurementValue, (int)VAR.VarMeasurementValueDisplay, (int)VAR.VarSwitchingSignal, (int)VAR.VarSwitchingSignalLed, (int)VAR.VarTotalObjectHeight, (int)VAR.VarPosition1, (int)VAR.VarPosition2, (int)VAR.VarStabilityControl, (int)VAR.VarSynchronizationStatus, (int)VAR.VarLocalControl, (int)VAR.VarButtonMenu, (int)VAR.VarButtonOk, (int)VAR.VarTeachInStatusObject, (int)VAR.VarTeachInStatusBlanking, (int)VAR.VarTrendData, (int)VAR.VarSwitchingSignalPolarity, (int)VAR.VarMeasurementValueMode, (int)VAR.VarPosition1Value, (int)VAR.VarPosition2Value);
                 this.AddCmd(cmd, false, false, false);
                 // Add bulk data reader
                 this.AddCyclicDataReader(new SELBERO.DTM.Communication.CyclicCmdReader(this.DTMModule, cmd, 200, false));
@@ -386,14 +396,14 @@ namespace SELBERO.PF.LGM.Dtm
 
                 // Identification strings
                 this.AddCmd(new IoLinkCmdString(this, (ushort)18, (int)VAR.VarDeviceProductName), false, false, true);
-                this.AddCmd(new IoLinkCmdString(this, (ushort)16, (int)VAR.VarDeviceVendorName), false, false, true);
+                this.AddCmd(new IoLinkCmdString(this, (ushort)16, (int)VAR.VarDeviceManufacturer), false, false, true);
                 this.AddCmd(new IoLinkCmdString(this, (ushort)20, (int)VAR.VarDeviceFamily), false, false, true);
                 this.AddCmd(new IoLinkCmdString(this, (ushort)19, (int)VAR.VarDevicePartNumber), false, false, true);
                 this.AddCmd(new IoLinkCmdString(this, (ushort)21, (int)VAR.VarDeviceSerial), false, false, true);
 
                 // Index 0 fills both the decimal and hex forms of the vendor and device IDs
                 // together with the communication parameters.
-                this.AddCmd(new IoLinkCmdIdParameter(this, (ushort)0, (int)VAR.VarVendorId, (int)VAR.VarDeviceId, (int)VAR.VarVendorIdHex, (int)VAR.VarDeviceIdHex, (int)VAR.VarIOLinkProtocolVersion, (int)VAR.VarIOLinkMinCylceTime, (int)VAR.VarIOLinkMasterCylceTime, (int)VAR.VarIOLinkDataInput, (int)VAR.VarIOLinkDataOutput, (int)VAR.VarIOLinkSIOSupport), false, false, true);
+                this.AddCmd(new IoLinkCmdIdParameter(this, (ushort)0, (int)VAR.VarVendorId, (int)VAR.VarVendorIdHex, (int)VAR.VarDeviceId, (int)VAR.VarDeviceIdHex, (int)VAR.VarIOLinkProtocolVersion, (int)VAR.VarIOLinkMinCylceTime, (int)VAR.VarIOLinkMasterCylceTime, (int)VAR.VarIOLinkDataInput, (int)VAR.VarIOLinkDataOutput, (int)VAR.VarIOLinkSIOSupport), false, false, true);
 
                 this.AddCmd(new IoLinkCmdString(this, (ushort)24, (int)VAR.VarTag), true, true, false);
                 this.AddCmd(new IoLinkCmdLong(this, (ushort)192, (int)VAR.VarUserCode1), true, true, false);
@@ -443,12 +453,12 @@ namespace SELBERO.PF.LGM.Dtm
                 m_CmdTeachMode = cmd;
                 this.AddCmd(cmd, false, false, false);
 
-                cmd = new IoLinkCmdOutputMode(this, 112, (int)VAR.VarSwitchingSignalPolarity, (int)VAR.VarTestMode, (int)VAR.VarLocalControl, (int)VAR.VarSwitchingSignalOffDelay);
+                cmd = new IoLinkCmdOutputMode(this, 112, (int)VAR.VarStabilityControlPolarity, (int)VAR.VarSwitchingSignalPolarity, (int)VAR.VarOutputType, (int)VAR.VarSwitchingSignalOffDelay);
                 this.AddCmd(cmd, true, true, true);
                 cmd = new IoLinkCmdEventConfiguration(this, 116, (int)VAR.VarEventParameterChanged, (int)VAR.VarEventStabilityAlarm, (int)VAR.VarEventPowerSafeMode, (int)VAR.VarEventTestMode, (int)VAR.VarEventOvertemperature);
                 this.AddCmd(cmd, true, true, false);
 
-                this.AddCmd(new IoLinkCmdByte(this, (ushort)113, (int)VAR.VarPowerSaveModePowerDown), true, true, true);
+                this.AddCmd(new IoLinkCmdByte(this, (ushort)113, (int)VAR.VarLocalControl), true, true, true);
                 // Device characteristics, hardware revision and firmware revision are read through
                 // commands with the second flag false, unlike the writable parameters.
                 this.AddCmd(new IoLinkCmdDeviceCharacteristics(this, 232, (int)VAR.VarBeamCount, (int)VAR.VarBeamSpacing, (int)VAR.VarDetectionField), true, false, true);
@@ -682,37 +692,37 @@ namespace SELBERO.PF.LGM.Dtm
                         // message identified by this key.
                         this.ResetAllValuesToDefault("MsgResetDtmToDefaults");
                         break;
-                    case (int)VAR.VarButtonUpload:
+                    case (int)VAR.ButtonUpload:
                         ((DtmComm)this.CommModule).PerformUpload();
                         break;
-                    case (int)VAR.VarButtonDownload:
+                    case (int)VAR.ButtonDownload:
                         ((DtmComm)this.CommModule).PerformDownload();
                         break;
                     // Each teach-in variable moves the helper into one state. The helper owns the
                     // sequence of writes that follows.
-                    case (int)VAR.VarTeachIn:
+                    case (int)VAR.ButtonTeachInObjectTI:
                         m_TeachInHelper.SetState(TeachInHellper.enumState.ObjectTeachIn);
                         break;
-                    case (int)VAR.VarObjectTeachInButton:
+                    case (int)VAR.ButtonTeachInLocalTI:
                         m_TeachInHelper.SetState(TeachInHellper.enumState.ObjectLocalTeachIn);
                         break;
-                    case (int)VAR.VarObjectTeachInDone:
+                    case (int)VAR.ButtonTeachInLocalTIActive:
                         m_TeachInHelper.SetState(TeachInHellper.enumState.ObjectLocalTeachInDone);
                         break;
-                    case (int)VAR.VarBlankingFieldTeachInButton:
+                    case (int)VAR.ButtonTeachInBlankingBlankTI:
                         m_TeachInHelper.SetState(TeachInHellper.enumState.BlankTeachIn);
                         break;
-                    case (int)VAR.VarBlankingFieldTeachIn:
+                    case (int)VAR.ButtonTeachInBlankingLocalTI:
                         m_TeachInHelper.SetState(TeachInHellper.enumState.BlankLocalTeachIn);
                         break;
-                    case (int)VAR.VarBlankingFieldTeachInDone:
+                    case (int)VAR.ButtonTeachInBlankingLocalTIActive:
                         m_TeachInHelper.SetState(TeachInHellper.enumState.BlankLocalTeachInDone);
                         break;
                     
                     // IO-Link Service
                     
                     // Restore Factory Setting
-                    case (int)VAR.VarRestoreFactorySettings:
+                    case (int)VAR.ButtonRestoreFactorySettings:
                         {
                             String message = this.GetLangStringMsg("MsgRestoreFactorySettings", "");
 
@@ -735,7 +745,7 @@ namespace SELBERO.PF.LGM.Dtm
                         ((DtmComm)this.CommModule).TransactionRequest(m_CmdLocatorIndication.GetWriteTransaction(this.CommModule.CommunicationReference), this);
                         break;
 
-                    case (int)VAR.VarButtonEventsClear:
+                    case (int)VAR.ButtonEventMonitorClear:
                         ((IoLinkDeviceComm)this.CommModule).ClearEventList();
                         break;
                     case (int)VAR.VarSwitchingSignalOffDelay:

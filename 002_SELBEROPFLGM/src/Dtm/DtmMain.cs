@@ -125,7 +125,7 @@ namespace SELBERO.PF.LGM.Dtm
                 // The tag is read from the same client object that
                 // HandleIDtmParameter_SetParameters fills from an imported fdt:tag, so an import
                 // changes the tag reported here.
-                ParameterInfo.Tag = BOModule.GetObject(DATASET.CLIENT, (int)VAR.ConfigurationDeviceName).String;
+                ParameterInfo.Tag = BOModule.GetObject(DATASET.CLIENT, (int)VAR.VarTag).String;
 
                 c_blnReturn = true;
 
@@ -398,12 +398,12 @@ namespace SELBERO.PF.LGM.Dtm
 
 				XmlSeeker c_csmFDTXML = new XmlSeeker(FdtXmlDocument);
 				XmlNode c_xmlNode = null;
-				// Without an fdt:tag attribute the device name keeps its current value; the base
+				// Without an fdt:tag attribute the tag keeps its current value; the base
 				// call below runs either way.
 				c_xmlNode = c_csmFDTXML.SelectSingleNode("//x:FDT/x:DtmDevice/@fdt:tag");
 				if (c_xmlNode != null)
 				{
-					CWGenericDataType c_gdtAnyObj = ((DtmBo)BOModule).GetObject(CWBaseDefinitions.DATASET.CLIENT, (int)VAR.ConfigurationDeviceName);
+					CWGenericDataType c_gdtAnyObj = ((DtmBo)BOModule).GetObject(CWBaseDefinitions.DATASET.CLIENT, (int)VAR.VarTag);
 					c_gdtAnyObj.Value = c_xmlNode.InnerText;
 					c_gdtAnyObj.Status = CWBaseDefinitions.OBJECT_STATUS.CALCULATED;
 				}

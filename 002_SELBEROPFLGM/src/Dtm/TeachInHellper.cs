@@ -112,7 +112,7 @@ namespace SELBERO.PF.LGM.Dtm
                     this.m_CmdBlankingField2Mode = cmdblankingfield2mode;
                     // Watches the local teach control variable so the local description buttons
                     // can be enabled or blocked whenever the device side changes it.
-                    this.m_LocalControl = m_Bo.GetObject(DATASET.Variables, (int)VAR.LocalTeachControl);
+                    this.m_LocalControl = m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.VarLocalControl);
                     m_LocalControl.AddDelegate(LocalControl_Changed);
                     // The ActiveX delegate is not added here. OnStateChange adds it when the
                     // device is opening, so GUI open and close counting starts only then.
@@ -189,11 +189,11 @@ namespace SELBERO.PF.LGM.Dtm
                     switch (m_State)
                     {
                         // The PC blanking teach-in ends after the 1000 ms window. The state goes
-                        // back to Idle, the flash value is reset to 0, the teach mode is written,
+                        // back to Idle, the teach mode value is reset to 0 and written,
                         // and both blanking fields and their modes are read back.
                         case enumState.BlankTeachIn:
                             this.SetState(enumState.Idle);
-                            m_Bo.GetObject(DATASET.UIElements, (int)VAR.RadioFlash).Value = 0; 
+                            m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.VarTeachMode).Value = 0; 
                             m_Comm.TransactionRequest(m_CmdTeachMode.GetWriteTransaction(m_Comm.CommunicationReference), m_Bo);
                             // Each value is requested twice: first as process data with the debug
                             // flag, then as a normal read. The caller queues these requests in
@@ -202,21 +202,21 @@ namespace SELBERO.PF.LGM.Dtm
                             m_Comm.TransactionRequest(m_CmdBlankingField2.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.ProcessData | TRANSACTION_TYPE.DebugTransaction), m_Bo);
                             m_Comm.TransactionRequest(m_CmdBlankingField1Mode.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.ProcessData | TRANSACTION_TYPE.DebugTransaction), m_Bo);
                             m_Comm.TransactionRequest(m_CmdBlankingField2Mode.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.ProcessData | TRANSACTION_TYPE.DebugTransaction), m_Bo);
-                            m_Comm.TransactionRequest(m_CmdBlankingField1.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.Read), m_Bo);
-                            m_Comm.TransactionRequest(m_CmdBlankingField2.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.Read), m_Bo);
-                            m_Comm.TransactionRequest(m_CmdBlankingField1Mode.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.Read), m_Bo);
-                            m_Comm.TransactionRequest(m_CmdBlankingField2Mode.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.Read), m_Bo); 
+                            m_Comm.TransactionRequest(m_CmdBlankingField1.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.READ), m_Bo);
+                            m_Comm.TransactionRequest(m_CmdBlankingField2.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.READ), m_Bo);
+                            m_Comm.TransactionRequest(m_CmdBlankingField1Mode.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.READ), m_Bo);
+                            m_Comm.TransactionRequest(m_CmdBlankingField2Mode.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.READ), m_Bo); 
                             break;
                         // Object teach-in ends the same way, but reads back the object
                         // identification and its mode instead of the blanking fields.
                         case enumState.ObjectTeachIn:
                             this.SetState(enumState.Idle);
-                            m_Bo.GetObject(DATASET.UIElements, (int)VAR.RadioFlash).Value = 0; 
+                            m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.VarTeachMode).Value = 0; 
                             m_Comm.TransactionRequest(m_CmdTeachMode.GetWriteTransaction(m_Comm.CommunicationReference), m_Bo);
                             m_Comm.TransactionRequest(m_CmdObjectIdentification.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.ProcessData | TRANSACTION_TYPE.DebugTransaction), m_Bo);
                             m_Comm.TransactionRequest(m_CmdObjectIdentificationMode.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.ProcessData | TRANSACTION_TYPE.DebugTransaction), m_Bo);
-                            m_Comm.TransactionRequest(m_CmdObjectIdentification.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.Read), m_Bo);
-                            m_Comm.TransactionRequest(m_CmdObjectIdentificationMode.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.Read), m_Bo); 
+                            m_Comm.TransactionRequest(m_CmdObjectIdentification.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.READ), m_Bo);
+                            m_Comm.TransactionRequest(m_CmdObjectIdentificationMode.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.READ), m_Bo); 
                             break;
                     }
                 }
@@ -247,8 +247,8 @@ namespace SELBERO.PF.LGM.Dtm
                 {
                     retval = HANDLING.FORCE_OFF;
                 }
-                m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalBlankDescButton).Handling = retval;
-                m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalObjectDescButton).Handling = retval;
+                m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTI).Handling = retval;
+                m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInLocalTI).Handling = retval;
             }
 
             private int m_GuiCount = 0;
@@ -345,12 +345,12 @@ namespace SELBERO.PF.LGM.Dtm
                 // inside the Done cases takes effect before the Done case's own writes.
                 if(bChanged) //handling
                 {
-                    m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalObjectDescButton).Validity = true;
-                    m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalBlankDescButton).Validity = true;
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInLocalTI).Validity = true;
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTI).Validity = true;
                     // In every state change, both teach buttons are first marked invalid and both
                     // description buttons valid. The local cases below then swap them.
-                    m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalObjectTeachButton).Validity = false;
-                    m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalBlankTeachButton).Validity = false;
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInLocalTIActive).Validity = false;
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTIActive).Validity = false;
                     if(newstate == enumState.Idle)
                     {
                         retval = HANDLING.FORCE_READ;
@@ -359,14 +359,14 @@ namespace SELBERO.PF.LGM.Dtm
                     {
                         retval = HANDLING.FORCE_OFF;
                     }
-                    m_Bo.GetObject(DATASET.UIElements, (int)VAR.ObjectTeachButton).Handling = retval;
-                    // This later gets overwritten by the line that sets LocalBlankDescButton again
-                    // below.
-                    m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalBlankDescButton).Handling = retval;
-                    m_Bo.GetObject(DATASET.UIElements, (int)VAR.BlankTeachButton).Handling = retval;
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInObjectTI).Handling = retval;
+                    // This later gets overwritten by the line that sets ButtonTeachInBlankingLocalTI
+                    // again below.
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTI).Handling = retval;
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingBlankTI).Handling = retval;
                     if(retval == HANDLING.FORCE_READ)
                     {
-                        CWGenericDataType cont = m_Bo.GetObject(DATASET.Variables, (int)VAR.LocalTeachControl);
+                        CWGenericDataType cont = m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.VarLocalControl);
                         // A local teach control value of 1 keeps the local description buttons off
                         // even when Idle.
                         if(cont.Int == 1)
@@ -374,13 +374,13 @@ namespace SELBERO.PF.LGM.Dtm
                             retval = HANDLING.FORCE_OFF;
                         }
                     }
-                    m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalObjectDescButton).Handling = retval;
-                    m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalBlankDescButton).Handling = retval;
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInLocalTI).Handling = retval;
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTI).Handling = retval;
                     bool ret = false;
                     switch (newstate)
                     {
                         case enumState.ObjectTeachIn:
-                            m_Bo.GetObject(DATASET.UIElements, (int)VAR.RadioFlash).Value = 1; 
+                            m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.VarTeachMode).Value = 1; 
                             // The write result is checked. If it fails, the state falls back to
                             // Idle, which writes the teach mode again, and the timer is not armed.
                             ret = m_Comm.TransactionRequest(m_CmdTeachMode.GetWriteTransaction(m_Comm.CommunicationReference), m_Bo);
@@ -394,10 +394,10 @@ namespace SELBERO.PF.LGM.Dtm
                             m_Timer.Change(1000,-1);
                             break;
                         case enumState.BlankTeachIn:
-                            // Each teach-in kind sets its own RadioFlash value before the teach
+                            // Each teach-in kind sets its own VarTeachMode value before the teach
                             // mode is written: 1 for object, 10 for blank, 31 for local, and 0
                             // when finished.
-                            m_Bo.GetObject(DATASET.UIElements, (int)VAR.RadioFlash).Value = 10; 
+                            m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.VarTeachMode).Value = 10; 
                             ret = m_Comm.TransactionRequest(m_CmdTeachMode.GetWriteTransaction(m_Comm.CommunicationReference), m_Bo);
                             if (ret == false)
                             {
@@ -407,9 +407,9 @@ namespace SELBERO.PF.LGM.Dtm
                             m_Timer.Change(1000, -1);
                             break;
                         case enumState.ObjectLocalTeachIn:
-                            m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalObjectDescButton).Validity = false;
-                            m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalObjectTeachButton).Validity = true;
-                            m_Bo.GetObject(DATASET.UIElements, (int)VAR.RadioFlash).Value = 31; 
+                            m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInLocalTI).Validity = false;
+                            m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInLocalTIActive).Validity = true;
+                            m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.VarTeachMode).Value = 31; 
                             ret = m_Comm.TransactionRequest(m_CmdTeachMode.GetWriteTransaction(m_Comm.CommunicationReference), m_Bo);
                             if (ret == false)
                             {
@@ -418,9 +418,9 @@ namespace SELBERO.PF.LGM.Dtm
                             }
                             break;
                         case enumState.BlankLocalTeachIn:
-                            m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalBlankDescButton).Validity = false;
-                            m_Bo.GetObject(DATASET.UIElements, (int)VAR.LocalBlankTeachButton).Validity = true;
-                            m_Bo.GetObject(DATASET.UIElements, (int)VAR.RadioFlash).Value = 31; 
+                            m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTI).Validity = false;
+                            m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTIActive).Validity = true;
+                            m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.VarTeachMode).Value = 31; 
                             ret = m_Comm.TransactionRequest(m_CmdTeachMode.GetWriteTransaction(m_Comm.CommunicationReference), m_Bo);
                             if (ret == false)
                             {
@@ -432,7 +432,7 @@ namespace SELBERO.PF.LGM.Dtm
                             // A recursive call sets Idle, so m_State no longer equals
                             // BlankLocalTeachInDone when the read-back below runs.
                             this.SetState(enumState.Idle);
-                            m_Bo.GetObject(DATASET.UIElements, (int)VAR.RadioFlash).Value = 0; 
+                            m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.VarTeachMode).Value = 0; 
                             // Unlike the PC path, only the process-data reads are issued here, not
                             // the plain reads.
                             ret = m_Comm.TransactionRequest(m_CmdTeachMode.GetWriteTransaction(m_Comm.CommunicationReference), m_Bo);
@@ -443,7 +443,7 @@ namespace SELBERO.PF.LGM.Dtm
                             break;
                         case enumState.ObjectLocalTeachInDone:
                             this.SetState(enumState.Idle);
-                            m_Bo.GetObject(DATASET.UIElements, (int)VAR.RadioFlash).Value = 0; 
+                            m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.VarTeachMode).Value = 0; 
                             ret = m_Comm.TransactionRequest(m_CmdTeachMode.GetWriteTransaction(m_Comm.CommunicationReference), m_Bo);
                             m_Comm.TransactionRequest(m_CmdObjectIdentification.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.ProcessData | TRANSACTION_TYPE.DebugTransaction), m_Bo);
                             m_Comm.TransactionRequest(m_CmdObjectIdentificationMode.GetReadTransaction(m_Comm.CommunicationReference, TRANSACTION_TYPE.ProcessData | TRANSACTION_TYPE.DebugTransaction), m_Bo);

@@ -2,9 +2,9 @@ namespace SELBERO.PF.LGM.Dtm
 {
     /// <summary>
     /// Identifiers for screen items, menus, buttons, labels and device parameters. Every member has
-    /// an explicit value, running without gaps from 1 to 194. No member has the value 0, so
+    /// an explicit value, running without gaps from 1 to 220. No member has the value 0, so
     /// default(VAR) or an unassigned field of this type holds an unnamed value. Casting any int to
-    /// VAR succeeds even outside 1 to 194, so range checks need Enum.IsDefined or explicit bounds.
+    /// VAR succeeds even outside 1 to 220, so range checks need Enum.IsDefined or explicit bounds.
     /// ToString and Enum.Parse use the member names exactly as written, so renaming a member
     /// changes any text produced or parsed through them.
     /// </summary>
@@ -212,6 +212,32 @@ namespace SELBERO.PF.LGM.Dtm
         /// existing number unchanged. Reusing an existing number would make two names alias one
         /// value, and ToString would then return only one of them.
         /// </summary>
-        MenuExport = 194
+        MenuExport = 194,
+        VarDeviceType = 195,
+        VarOnlineMode = 196,
+        VarDeviceText = 197,
+        VarProductText = 198,
+        VarMeasurementValueModeDistance = 199,
+        VarMeasurementValueModeQuality = 200,
+        VarMeasurementValueModeAngle = 201,
+        VarObjectIdentificationInfo = 202,
+        VarBlankingFieldInfo = 203,
+        VarStabilityControlReference = 204,
+        VarSignalAcquisitionInfo = 205,
+        VarLocalControlInfo = 206,
+        VarEventsCounter = 207,
+        VarDiagnosisInfo = 208,
+        VarServiceInfo = 209,
+        VarTeachInInfo = 210,
+        VarPowerSaveModeActiveTime = 211,
+        VarDelayPowerSafeMode = 212,
+        VarWorkingRangeSupport = 213,
+        VarObjectResolution = 214,
+        VarLightDistributionWidth = 215,
+        VarStabilityControlRange = 216,
+        VarBeamOnTime = 217,
+        VarBeamOffTime = 218,
+        VarCyleTime = 219,
+        VarDeviceCharacteristicInfo = 220
     }
 }

@@ -1,11 +1,16 @@
 // Stand-in for the DTM toolkit's business-object base (CWGenericBase): what the toolkit itself
 // calls on a DTM's business object.
+using System.Collections;
+using System.Xml;
 using CWBaseDefinitions;
 
 namespace CWGenericBase
 {
 	public abstract class CWBaseBO : ITransactionCallback
 	{
+		/// <summary>The key under which the persistent data carry the DTM's data document.</summary>
+		public const string CPERSISTENT_KEY = "SELBERO_RESULT_XML";
+
 		public CWBaseDTM DTMModule { get; internal set; }
 
 		public CWBaseComm CommModule
@@ -17,6 +22,17 @@ namespace CWGenericBase
 
 		/// <summary>Builds the variables and commands for the named device type.</summary>
 		public abstract bool InitializeDataset(string deviceName);
+
+		/// <summary>Adds the variables to the FDT parameter document under the root node.</summary>
+		public abstract bool ExportVariables(XmlDocument xmldoc, XmlNode rootNode, EXPORT exportMode);
+
+		/// <summary>Takes the variable values of an FDT parameter document over.</summary>
+		public abstract bool ImportVariables(XmlDocument xmldoc);
+
+		/// <summary>The DTM's data for the frame's project.</summary>
+		public abstract Hashtable SavePersistentData();
+
+		public abstract void LoadPersistentData(Hashtable data);
 
 		public virtual void OnTransactionResponse(BaseTransactionInfo info)
 		{

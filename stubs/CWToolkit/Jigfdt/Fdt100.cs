@@ -12,8 +12,11 @@ namespace Jigfdt.Fdt100
 		bool Environment(string systemTag, IFdtContainer container);
 		bool InitNew(string deviceType);
 		bool SetCommunication(IFdtCommunication communication);
+		string GetFunctions(string operationState);
+		bool InvokeFunctionRequest(string invokeId, string functionCall);
 		bool PrepareToReleaseCommunication();
 		bool ReleaseCommunication();
+		bool ReleaseDtm();
 	}
 
 	public interface IDtmInformation
