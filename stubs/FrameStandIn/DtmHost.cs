@@ -115,6 +115,15 @@ namespace FrameStandIn
 			return functions;
 		}
 
+		/// <summary>Creates the GUI of a function by its ProgId and hands it the DTM.</summary>
+		public System.Windows.Forms.Control OpenGui(int functionId, string guiProgId)
+		{
+			System.Windows.Forms.Control gui = (System.Windows.Forms.Control)Activator.CreateInstance(FindClass(guiProgId));
+
+			((IDtmActiveXControl)gui).Init(Dtm, functionId, Guid.NewGuid().ToString());
+			return gui;
+		}
+
 		/// <summary>A function call document for a function id.</summary>
 		public static string FunctionCall(int functionId)
 		{

@@ -80,7 +80,15 @@ namespace FrameStandIn
 
 			if (item != null)
 			{
-				OnReported("The GUI " + item.Function.Item3 + " cannot be shown by this frame yet.");
+				Control gui = m_Host.OpenGui(item.Function.Item1, item.Function.Item3);
+				Form window = new Form();
+
+				window.Text = item.ToString();
+				window.Size = new Size(Math.Max(gui.Width, 600) + 20, Math.Max(gui.Height, 400) + 40);
+				gui.Dock = DockStyle.Fill;
+				window.Controls.Add(gui);
+				window.FormClosed += delegate { ((Jigfdt.Fdt100.IDtmActiveXControl)gui).PrepareToRelease(); gui.Dispose(); };
+				window.Show(this);
 			}
 		}
 

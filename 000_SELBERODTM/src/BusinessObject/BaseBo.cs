@@ -228,7 +228,7 @@ namespace SELBERO.DTM.BusinessObject
 			return m_Variables.TryGetValue(id, out var) ? var.Object : null;
 		}
 
-		public CWGenericDataType GetObject(string name)
+		public override CWGenericDataType GetObject(string name)
 		{
 			BoVariable var = Find(name);
 
@@ -260,7 +260,7 @@ namespace SELBERO.DTM.BusinessObject
 		/// A value the user entered; it is converted to the kind of value the variable holds. False
 		/// when there is no such variable or the value does not fit.
 		/// </summary>
-		public virtual bool WriteGUIValue(DATASET dataset, int objectid, object value)
+		public override bool WriteGUIValue(DATASET dataset, int objectid, object value)
 		{
 			CWGenericDataType obj = GetObject(dataset, objectid);
 
@@ -455,10 +455,14 @@ namespace SELBERO.DTM.BusinessObject
 		/// <summary>The text of a label, or the default when the label module has none.</summary>
 		public string GetLangString(string key, string defaultvalue)
 		{
-			LabelModule labels = (DTMModule == null) ? null : DTMModule.Components.GetComponent(DTMStaticHelpers.CLABELMODULE) as LabelModule;
-			string text = (labels == null) ? null : labels.GetText(key);
+			return GetLabel(key, false) ?? defaultvalue;
+		}
 
-			return text ?? defaultvalue;
+		public override string GetLabel(string name, bool values)
+		{
+			LabelModule labels = (DTMModule == null) ? null : DTMModule.Components.GetComponent(DTMStaticHelpers.CLABELMODULE) as LabelModule;
+
+			return (labels == null) ? null : (values ? labels.GetValues(name) : labels.GetText(name));
 		}
 
 		/// <summary>A message text with its argument put in place of "{0}".</summary>

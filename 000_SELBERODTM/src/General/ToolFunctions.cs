@@ -78,7 +78,7 @@ namespace SELBERO.DTM.General
 		#region [ Conversions ]
 
 		/// <summary>A number from a value or its text; what is no number gives 0.</summary>
-		public static int ToInt(object value)
+		public static int ToInt(this object value)
 		{
 			int result = 0;
 
@@ -117,6 +117,25 @@ namespace SELBERO.DTM.General
 				byte.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out result);
 			}
 			return result;
+		}
+
+		/// <summary>
+		/// The text up to the separator, without surrounding blanks; it is taken off the data
+		/// with the separator. Without the separator all the data is taken.
+		/// </summary>
+		public static string NextString(ref string data, string separator)
+		{
+			int split = data.IndexOf(separator, StringComparison.Ordinal);
+			string next = split < 0 ? data : data.Substring(0, split);
+
+			data = split < 0 ? "" : data.Substring(split + separator.Length);
+			return next.Trim();
+		}
+
+		/// <summary>A number from its text, with a decimal point or a decimal comma; throws when it is none.</summary>
+		public static float ToUltraFloat(string value)
+		{
+			return float.Parse(value.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture);
 		}
 
 		#endregion

@@ -20,6 +20,15 @@ namespace CWGenericBase
 
 		public abstract CWGenericDataType GetObject(DATASET dataset, int id);
 
+		/// <summary>The variable the GUI knows by that name; null when there is none.</summary>
+		public abstract CWGenericDataType GetObject(string name);
+
+		/// <summary>A value the user entered in a GUI; false when it was refused.</summary>
+		public abstract bool WriteGUIValue(DATASET dataset, int objectId, object value);
+
+		/// <summary>The caption of a label, or its value texts ("code=text|..."); null when there is none.</summary>
+		public abstract string GetLabel(string name, bool values);
+
 		/// <summary>Builds the variables and commands for the named device type.</summary>
 		public abstract bool InitializeDataset(string deviceName);
 

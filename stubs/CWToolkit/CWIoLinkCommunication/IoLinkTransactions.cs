@@ -141,3 +141,12 @@ namespace CWIoLinkCommunication
 		public ArrayList EventList { get; private set; }
 	}
 }
+
+namespace CWIoLinkCommunication
+{
+	/// <summary>Mode of an IO-Link DTM's blanking field; 0 is a field that is not used.</summary>
+	public enum enumIolDtmBlankingFieldMode
+	{
+		BLANKING_FIELD_INACTIVE	= 0
+	}
+}

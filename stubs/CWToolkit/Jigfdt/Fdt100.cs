@@ -47,6 +47,13 @@ namespace Jigfdt.Fdt100
 		bool LoadFromXML(string xml);
 	}
 
+	/// <summary>A GUI of a DTM function, as the frame shows it.</summary>
+	public interface IDtmActiveXControl
+	{
+		bool Init(IDtm dtm, int functionId, string instanceId);
+		bool PrepareToRelease();
+	}
+
 	/// <summary>The frame, as the DTM calls it.</summary>
 	public interface IFdtContainer
 	{

@@ -8,4 +8,20 @@ namespace SDKTYPELIBLib
 		esDisconnected		= 0,
 		esConnected			= 1
 	}
+
+	/// <summary>What a GUI element may do with its variable.</summary>
+	public enum enumSDKAccessType
+	{
+		SDKAccessRead		= 0,
+		enumSDKReadWrite	= 1,
+		SDKwriteonly		= 2,
+		None				= 3
+	}
+
+	/// <summary>The attribute of a variable an observer is told of.</summary>
+	public enum enumSDKStdAttributeObserver
+	{
+		/// <summary>The value changed (also told when the variable's handling or validity changes).</summary>
+		SDKStdAttributeObserverOnChange = 0
+	}
 }

@@ -21,7 +21,7 @@ namespace SELBERO.PF.LGM.UI.Controls
     private CWGenericSDKModule.IXPComponentManager m_ComponentManager = null;
     private SELBERO.BaseUI.IBaseDisplayManager m_DisplayManager = null;
     private int m_SDKVariableId = 0;
-    private SDKTYPELIBLib.enumSDKAccessType m_SDKAccessType = SDKTYPELIBLib.enumSDKAccessType.READ;
+    private SDKTYPELIBLib.enumSDKAccessType m_SDKAccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
     private string m_Value = "";
     private string m_Scope = "GLOBAL";
     private int m_SDKModeVariableId = 0;
@@ -170,7 +170,7 @@ namespace SELBERO.PF.LGM.UI.Controls
         if (m_SDKVariable != "")
         {
           m_SDKVariableId = SELBERO.BaseUI.GenericControl.SDKComponentObserverDesc.GetNextId();
-          componentmanager.AddComponent(  m_SDKVariableId.ToString(), new CWGenericSDKModule.CWSingleObserver(m_SDKAccessType, m_SDKVariable, this, m_SDKVariableId, SDKTYPELIBLib.enumSDKStdAttributeObserver.CWM_VALUE));
+          componentmanager.AddComponent(  m_SDKVariableId.ToString(), new CWGenericSDKModule.CWSingleObserver(m_SDKAccessType, m_SDKVariable, this, m_SDKVariableId, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
         }
       }
     }
@@ -197,7 +197,7 @@ namespace SELBERO.PF.LGM.UI.Controls
     {
       switch (enObserver)
       {
-        case SDKTYPELIBLib.enumSDKStdAttributeObserver.CWM_VALUE:
+        case SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange:
         {
           if (iVariable == m_SDKVariableId)
           {

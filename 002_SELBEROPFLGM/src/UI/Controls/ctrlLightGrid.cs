@@ -19,7 +19,7 @@ namespace SELBERO.PF.LGM.UI.Controls
     private int m_Value = 0;
     private string m_SDKVariable = "";
     private int m_SDKVariableId = 0;
-    private SDKTYPELIBLib.enumSDKAccessType m_SDKAccessType = SDKTYPELIBLib.enumSDKAccessType.READ;
+    private SDKTYPELIBLib.enumSDKAccessType m_SDKAccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
     private string m_Scope = "GLOBAL";
     private bool m_UseValidity = true;
     private System.Windows.Forms.PictureBox picDataRight1;
@@ -129,7 +129,7 @@ namespace SELBERO.PF.LGM.UI.Controls
         if (m_SDKVariable != "")
         {
           m_SDKVariableId = SELBERO.BaseUI.GenericControl.SDKComponentObserverDesc.GetNextId();
-          componentmanager.AddComponent(  m_SDKVariableId.ToString(), new CWGenericSDKModule.CWSingleObserver(m_SDKAccessType, m_SDKVariable, this, m_SDKVariableId, SDKTYPELIBLib.enumSDKStdAttributeObserver.CWM_VALUE));
+          componentmanager.AddComponent(  m_SDKVariableId.ToString(), new CWGenericSDKModule.CWSingleObserver(m_SDKAccessType, m_SDKVariable, this, m_SDKVariableId, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
         }
       }
     }
@@ -147,7 +147,7 @@ namespace SELBERO.PF.LGM.UI.Controls
     {
       switch (enObserver)
       {
-        case SDKTYPELIBLib.enumSDKStdAttributeObserver.CWM_VALUE:
+        case SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange:
         {
           if (iVariable == m_SDKVariableId)
           {
@@ -182,10 +182,10 @@ namespace SELBERO.PF.LGM.UI.Controls
     /// The IBaseVariable members below are fixed: setters ignore their input, the OnChanged event
     /// keeps no handlers, and write or validation calls do nothing.
     /// </summary>
-    [DefaultValue(SELBERO.BaseUI.enumWriteValueMode.UNDEFINED)]
+    [DefaultValue(SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT)]
     public SELBERO.BaseUI.enumWriteValueMode WriteValueMode
     {
-      get {return SELBERO.BaseUI.enumWriteValueMode.UNDEFINED;}
+      get {return SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;}
       set {}
     }
 
@@ -209,10 +209,10 @@ namespace SELBERO.PF.LGM.UI.Controls
       set {}
     }
 
-    [DefaultValue(SELBERO.BaseUI.enumHandling.OFF)]
+    [DefaultValue(SELBERO.BaseUI.enumHandling.HM_NORMAL)]
     public SELBERO.BaseUI.enumHandling Handling  
     {
-      get {return SELBERO.BaseUI.enumHandling.OFF;}
+      get {return SELBERO.BaseUI.enumHandling.HM_NORMAL;}
       set {}
     }
 

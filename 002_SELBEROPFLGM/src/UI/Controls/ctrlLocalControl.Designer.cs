@@ -122,7 +122,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 				if (m_SDKVariable != "")
 				{
 					m_SDKVariableId = SELBERO.BaseUI.GenericControl.SDKComponentObserverDesc.GetNextId();
-					componentmanager.AddComponent(m_SDKVariableId.ToString(), new CWGenericSDKModule.CWSingleObserver(m_SDKAccessType, m_SDKVariable, this, m_SDKVariableId, new SDKTYPELIBLib.enumSDKStdAttributeObserver[] { SDKTYPELIBLib.enumSDKStdAttributeObserver.VALUE }));
+					componentmanager.AddComponent(m_SDKVariableId.ToString(), new CWGenericSDKModule.CWSingleObserver(m_SDKAccessType, m_SDKVariable, this, m_SDKVariableId, new SDKTYPELIBLib.enumSDKStdAttributeObserver[] { SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange }));
 				}
 			}
 		}
@@ -140,7 +140,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 		{
 			switch (enObserver)
 			{
-				case SDKTYPELIBLib.enumSDKStdAttributeObserver.VALUE:
+				case SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange:
 					if (iVariable == m_SDKVariableId)
 					{
 						// apply new value
@@ -194,10 +194,10 @@ namespace SELBERO.PF.LGM.UI.Controls
 			set {}
 		}
 
-		[DefaultValue(SELBERO.BaseUI.enumHandling.USER)]
+		[DefaultValue(SELBERO.BaseUI.enumHandling.HM_NORMAL)]
 		public SELBERO.BaseUI.enumHandling Handling
 		{
-			get { return SELBERO.BaseUI.enumHandling.USER; }
+			get { return SELBERO.BaseUI.enumHandling.HM_NORMAL; }
 			set {}
 		}
 
@@ -220,7 +220,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 			set { m_SDKVariable = value; }
 		}
 
-		private SDKTYPELIBLib.enumSDKAccessType	m_SDKAccessType = SDKTYPELIBLib.enumSDKAccessType.SDK_READ_ACCESSTYPE;
+		private SDKTYPELIBLib.enumSDKAccessType	m_SDKAccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
 		public SDKTYPELIBLib.enumSDKAccessType AccessType
 		{
 			get { return m_SDKAccessType; }
@@ -235,7 +235,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 
 		public SELBERO.BaseUI.enumSDKLabelUsage LabelUsage
 		{
-			get { return SELBERO.BaseUI.enumSDKLabelUsage.FORSETTING; }
+			get { return SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE; }
 			set {}
 		}  
 

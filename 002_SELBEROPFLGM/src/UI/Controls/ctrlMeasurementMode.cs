@@ -36,7 +36,7 @@ namespace SELBERO.PF.LGM.UI.Controls
         private IXPComponentManager m_ComponentManager = null;
         private IBaseDisplayManager m_DisplayManager = null;
 
-        private SDKTYPELIBLib.enumSDKAccessType m_SDKAccessType = SDKTYPELIBLib.enumSDKAccessType.enSDKAccessGSD;
+        private SDKTYPELIBLib.enumSDKAccessType m_SDKAccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
         private int m_DeviceLengthId = 0;
         private int m_BlankingField1Position1Id = 0;
         private int m_BlankingField1Position2Id = 0;
@@ -367,54 +367,54 @@ namespace SELBERO.PF.LGM.UI.Controls
                 // Each variable gets its own id from GetNextId. DoOnUpdate uses that id to tell
                 // which cached value changed, so every id field has to be set before its observer
                 // is added.
-                componentmanager.AddComponent(m_DeviceLengthId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarDeviceLength.ToString(), this, m_DeviceLengthId, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_DeviceLengthId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarDeviceLength.ToString(), this, m_DeviceLengthId, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 //ブラインド領域
                 m_BlankingField1ModeId = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_BlankingField1ModeId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField1Mode.ToString(), this, m_BlankingField1ModeId, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_BlankingField1ModeId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField1Mode.ToString(), this, m_BlankingField1ModeId, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_BlankingField1Position1Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_BlankingField1Position1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField1Position1.ToString(), this, m_BlankingField1Position1Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_BlankingField1Position1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField1Position1.ToString(), this, m_BlankingField1Position1Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_BlankingField1Position2Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_BlankingField1Position2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField1Position2.ToString(), this, m_BlankingField1Position2Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_BlankingField1Position2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField1Position2.ToString(), this, m_BlankingField1Position2Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_BlankingField2ModeId = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_BlankingField2ModeId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField2Mode.ToString(), this, m_BlankingField2ModeId, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_BlankingField2ModeId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField2Mode.ToString(), this, m_BlankingField2ModeId, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_BlankingField2Position1Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_BlankingField2Position1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField2Position1.ToString(), this, m_BlankingField2Position1Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_BlankingField2Position1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField2Position1.ToString(), this, m_BlankingField2Position1Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_BlankingField2Position2Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_BlankingField2Position2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField2Position2.ToString(), this, m_BlankingField2Position2Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_BlankingField2Position2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField2Position2.ToString(), this, m_BlankingField2Position2Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_MeasurementModeId = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_MeasurementModeId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarMeasurementValueMode.ToString(), this, m_MeasurementModeId, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_MeasurementModeId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarMeasurementValueMode.ToString(), this, m_MeasurementModeId, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_Position1Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_Position1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarPosition1Value.ToString(), this, m_Position1Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_Position1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarPosition1Value.ToString(), this, m_Position1Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_Position2Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_Position2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarPosition2Value.ToString(), this, m_Position2Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_Position2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarPosition2Value.ToString(), this, m_Position2Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 //物体検出
                 m_ObjectIdentificationId = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_ObjectIdentificationId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarObjectIdentificationMode.ToString(), this, m_ObjectIdentificationId, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_ObjectIdentificationId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarObjectIdentificationMode.ToString(), this, m_ObjectIdentificationId, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_ObjectPosition1Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_ObjectPosition1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarObjectPosition1.ToString(), this, m_ObjectPosition1Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_ObjectPosition1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarObjectPosition1.ToString(), this, m_ObjectPosition1Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_ObjectPosition2Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_ObjectPosition2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarObjectPosition2.ToString(), this, m_ObjectPosition2Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_ObjectPosition2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarObjectPosition2.ToString(), this, m_ObjectPosition2Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_GapPosition1Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_GapPosition1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarGapPosition1.ToString(), this, m_GapPosition1Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_GapPosition1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarGapPosition1.ToString(), this, m_GapPosition1Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_GapPosition2Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_GapPosition2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarGapPosition2.ToString(), this, m_GapPosition2Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_GapPosition2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarGapPosition2.ToString(), this, m_GapPosition2Id, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_SwitchingSignalLedId = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_SwitchingSignalLedId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarSwitchingSignalLed.ToString(), this, m_SwitchingSignalLedId, SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE));
+                componentmanager.AddComponent(m_SwitchingSignalLedId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarSwitchingSignalLed.ToString(), this, m_SwitchingSignalLedId, SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 // ブランキング領域ラベル
                 m_BlankingField1Id = SDKComponentObserverDesc.GetNextId();
@@ -435,7 +435,7 @@ namespace SELBERO.PF.LGM.UI.Controls
             bool isUpdate = false;
             // Only cache updates change the stored values. Any other observer attribute is ignored
             // and does not repaint.
-            if (enObserver == SDKTYPELIBLib.enumSDKStdAttributeObserver.enUPDATE_CACHE)
+            if (enObserver == SDKTYPELIBLib.enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange)
             {
                 if (iVariable == m_DeviceLengthId)
                 {
@@ -653,10 +653,10 @@ namespace SELBERO.PF.LGM.UI.Controls
         /// The members of the variable interfaces below return fixed values and ignore writes. This
         /// control only displays values and never writes to the device.
         /// </summary>
-        [DefaultValue(enumWriteValueMode.wvmDefault)]
+        [DefaultValue(enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT)]
         public enumWriteValueMode WriteValueMode
         {
-            get { return enumWriteValueMode.wvmDefault; }
+            get { return enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT; }
             set { }
         }
 
@@ -680,10 +680,10 @@ namespace SELBERO.PF.LGM.UI.Controls
             set { }
         }
 
-        [DefaultValue(enumHandling.Default)]
+        [DefaultValue(enumHandling.HM_NORMAL)]
         public enumHandling Handling
         {
-            get { return enumHandling.Default; }
+            get { return enumHandling.HM_NORMAL; }
             set { }
         }
 
@@ -717,7 +717,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 
         public enumSDKLabelUsage LabelUsage
         {
-            get { return enumSDKLabelUsage.Undefined; }
+            get { return enumSDKLabelUsage.LABEL_USAGE_NONE; }
             set { }
         }
 

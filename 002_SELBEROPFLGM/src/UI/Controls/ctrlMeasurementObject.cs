@@ -28,7 +28,7 @@ namespace SELBERO.PF.LGM.UI.Controls
         private IBaseDisplayManager m_DisplayManager = null;
 
         // TRVIEWER-ExecutionToken für das Schreiben von Variablen
-        private enumSDKAccessType m_SDKAccessType = enumSDKAccessType.USAGE_ID_DEVICE;
+        private enumSDKAccessType m_SDKAccessType = enumSDKAccessType.SDKAccessRead;
 
         #endregion
 
@@ -711,52 +711,52 @@ namespace SELBERO.PF.LGM.UI.Controls
                 m_DisplayManager = displaymanager;
 
                 m_DeviceLengthId = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_DeviceLengthId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarDeviceLength.ToString(), this, m_DeviceLengthId, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+                componentmanager.AddComponent(m_DeviceLengthId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarDeviceLength.ToString(), this, m_DeviceLengthId, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
                 
 				m_BlankingField1ModeId = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_BlankingField1ModeId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField1Mode.ToString(), this, m_BlankingField1ModeId, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_BlankingField1ModeId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField1Mode.ToString(), this, m_BlankingField1ModeId, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
 				m_BlankingField1Position1Id = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_BlankingField1Position1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField1Position1.ToString(), this, m_BlankingField1Position1Id, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_BlankingField1Position1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField1Position1.ToString(), this, m_BlankingField1Position1Id, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
 				m_BlankingField1Position2Id = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_BlankingField1Position2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField1Position2.ToString(), this, m_BlankingField1Position2Id, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_BlankingField1Position2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField1Position2.ToString(), this, m_BlankingField1Position2Id, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
 				m_BlankingField2ModeId = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_BlankingField2ModeId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField2Mode.ToString(), this, m_BlankingField2ModeId, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_BlankingField2ModeId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField2Mode.ToString(), this, m_BlankingField2ModeId, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
 				m_BlankingField2Position1Id = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_BlankingField2Position1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField2Position1.ToString(), this, m_BlankingField2Position1Id, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_BlankingField2Position1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField2Position1.ToString(), this, m_BlankingField2Position1Id, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
 				m_BlankingField2Position2Id = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_BlankingField2Position2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField2Position2.ToString(), this, m_BlankingField2Position2Id, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_BlankingField2Position2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarBlankingField2Position2.ToString(), this, m_BlankingField2Position2Id, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
 				m_MeasurementModeId = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_MeasurementModeId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarMeasurementValueMode.ToString(), this, m_MeasurementModeId, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_MeasurementModeId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarMeasurementValueMode.ToString(), this, m_MeasurementModeId, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
 				m_ObjectIdentificationId = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_ObjectIdentificationId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarObjectIdentificationMode.ToString(), this, m_ObjectIdentificationId, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_ObjectIdentificationId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarObjectIdentificationMode.ToString(), this, m_ObjectIdentificationId, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
 				m_ObjectPosition1Id = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_ObjectPosition1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarObjectPosition1.ToString(), this, m_ObjectPosition1Id, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_ObjectPosition1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarObjectPosition1.ToString(), this, m_ObjectPosition1Id, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
 				m_ObjectPosition2Id = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_ObjectPosition2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarObjectPosition2.ToString(), this, m_ObjectPosition2Id, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_ObjectPosition2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarObjectPosition2.ToString(), this, m_ObjectPosition2Id, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
 				m_GapPosition1Id = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_GapPosition1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarGapPosition1.ToString(), this, m_GapPosition1Id, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_GapPosition1Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarGapPosition1.ToString(), this, m_GapPosition1Id, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
 				m_GapPosition2Id = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_GapPosition2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarGapPosition2.ToString(), this, m_GapPosition2Id, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_GapPosition2Id.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarGapPosition2.ToString(), this, m_GapPosition2Id, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
 				m_SwitchingSignalLedId = SDKComponentObserverDesc.GetNextId();
-				componentmanager.AddComponent(m_SwitchingSignalLedId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarSwitchingSignalLed.ToString(), this, m_SwitchingSignalLedId, enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED));
+				componentmanager.AddComponent(m_SwitchingSignalLedId.ToString(), new CWSingleObserver(m_SDKAccessType, VAR.VarSwitchingSignalLed.ToString(), this, m_SwitchingSignalLedId, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 
                 m_BlankingField1Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_BlankingField1Id.ToString(), new CWLabelModuleObserver(m_SDKAccessType, m_Scope, VAR.LabelBlankingField1.ToString(), this, m_BlankingField1Id, enumLabelModuleObserverType.CHANGED));
+                componentmanager.AddComponent(m_BlankingField1Id.ToString(), new CWLabelModuleObserver(m_SDKAccessType, m_Scope, VAR.LabelBlankingField1.ToString(), this, m_BlankingField1Id, enumLabelModuleObserverType.CWM_LABELTEXT));
 
                 m_BlankingField2Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_BlankingField2Id.ToString(), new CWLabelModuleObserver(m_SDKAccessType, m_Scope, VAR.LabelBlankingField2.ToString(), this, m_BlankingField2Id, enumLabelModuleObserverType.CHANGED));
+                componentmanager.AddComponent(m_BlankingField2Id.ToString(), new CWLabelModuleObserver(m_SDKAccessType, m_Scope, VAR.LabelBlankingField2.ToString(), this, m_BlankingField2Id, enumLabelModuleObserverType.CWM_LABELTEXT));
 			}
         }
 
@@ -770,7 +770,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 
 			switch (enObserver)
 			{
-				case enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED:
+				case enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange:
 				{
 					if (iVariable == m_DeviceLengthId)
 					{
@@ -902,7 +902,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 						}
 					}
 					break;
-				}// End of "case enumSDKStdAttributeObserver.UPDATE_VAR_CHANGED"
+				}// End of "case enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange"
 			}// End of "switch (enObserver)"
 			if (blnInvalidate)
 			{
@@ -964,13 +964,13 @@ namespace SELBERO.PF.LGM.UI.Controls
             }
         }
 
-        [DefaultValue(enumWriteValueMode.AUTO)]
+        [DefaultValue(enumWriteValueMode.Always)]
         public enumWriteValueMode WriteValueMode
         {
             get
             {
                 // Reserved. Not to be used by DTM implementor!
-                return enumWriteValueMode.AUTO;
+                return enumWriteValueMode.Always;
             }
             set
             {
@@ -1018,13 +1018,13 @@ namespace SELBERO.PF.LGM.UI.Controls
             }
         }
 
-        [DefaultValue(enumHandling.NONE)]
+        [DefaultValue(enumHandling.HM_NORMAL)]
         public enumHandling Handling
         {
             get
             {
                 // Reserved. Not to be used by DTM implementor!
-                return enumHandling.NONE;
+                return enumHandling.HM_NORMAL;
             }
             set
             {
@@ -1080,7 +1080,7 @@ namespace SELBERO.PF.LGM.UI.Controls
             get
             {
                 // Reserved. Not to be used by DTM implementor!
-                return enumSDKLabelUsage.FOR_DISPLAY_ONLY;
+                return enumSDKLabelUsage.LABEL_USAGE_NONE;
             }
             set
             {

@@ -20,7 +20,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 		private IBaseDisplayManager m_DisplayManager;
 		private int m_Value = 0;
 		private string m_SDKVariable = "";
-		private enumSDKAccessType m_SDKAccessType = enumSDKAccessType.SDK_ATRW;
+		private enumSDKAccessType m_SDKAccessType = enumSDKAccessType.enumSDKReadWrite;
 		private string m_Scope = "GLOBAL";
 		private bool m_UseValidity = true;
 		private int m_SDKVariableId = 0;
@@ -109,10 +109,10 @@ namespace SELBERO.PF.LGM.UI.Controls
 				m_DisplayManager = displaymanager;
 				if (m_SDKVariable != "")
 				{					
-					m_SDKVariableId = GenericControl.SDKComponentObserverDesc.GetNextId();
+					m_SDKVariableId = SELBERO.BaseUI.GenericControl.SDKComponentObserverDesc.GetNextId();
 					m_ComponentManager.AddComponent(
 						m_SDKVariableId.ToString(),
-						new CWSingleObserver(m_SDKAccessType, m_SDKVariable, this, m_SDKVariableId, new enumSDKStdAttributeObserver[] { enumSDKStdAttributeObserver.SDK_SW_VALUE }));
+						new CWSingleObserver(m_SDKAccessType, m_SDKVariable, this, m_SDKVariableId, new enumSDKStdAttributeObserver[] { enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange }));
 				}
 			}
 		}
@@ -145,7 +145,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 			switch (enObserver)
 			{
 					// this happens when the variable is written from SDK or itself
-				case enumSDKStdAttributeObserver.SDK_SW_VALUE:
+				case enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange:
 					if (iVariable == m_SDKVariableId)
 					{
 						this.Value = ToolFunctions.ToInt(newValue);
@@ -158,10 +158,10 @@ namespace SELBERO.PF.LGM.UI.Controls
 		#endregion
 
 		#region IBaseVariable Members	
-		[DefaultValue(enumWriteValueMode.WM_UNSET)]  //none
+		[DefaultValue(enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT)]  //none
 		public SELBERO.BaseUI.enumWriteValueMode WriteValueMode
 		{
-			get {return SELBERO.BaseUI.enumWriteValueMode.WM_UNSET;}
+			get {return SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;}
 			set {}
 		}
 		[DefaultValue(false)]
@@ -214,7 +214,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 
 		public SELBERO.BaseUI.enumSDKLabelUsage LabelUsage
 		{
-			get {return enumSDKLabelUsage.LU_IGNORE;}
+			get {return enumSDKLabelUsage.LABEL_USAGE_NONE;}
 			set {}
 		}
 

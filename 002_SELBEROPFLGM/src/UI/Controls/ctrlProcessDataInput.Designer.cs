@@ -157,11 +157,11 @@ namespace SELBERO.PF.LGM.UI.Controls
 			panelMeasurementValue.Name = "panelMeasurementValue";
 			panelMeasurementValue.Size = new System.Drawing.Size(407, 30);
 			panelMeasurementValue.TabIndex = 15;
-			lblMeasurementValue.AccessType = SDKTYPELIBLib.enumSDKAccessType.esSDKAccessRead;
+			lblMeasurementValue.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
 			lblMeasurementValue.BackColor = System.Drawing.Color.Transparent;
 			lblMeasurementValue.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			lblMeasurementValue.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.TypeUInt16;
-			lblMeasurementValue.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.usNumeric;
+			lblMeasurementValue.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
+			lblMeasurementValue.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
 			lblMeasurementValue.Location = new System.Drawing.Point(140, 4);
 			lblMeasurementValue.Name = "lblMeasurementValue";
 			lblMeasurementValue.Size = new System.Drawing.Size(124, 20);
@@ -170,7 +170,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 			lblMeasurementValue.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			lblMeasurementValue.UseValidity = true;
 			lblMeasurementValue.VariableName = "";
-			lblMeasurementValue.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.wvAuto;
+			lblMeasurementValue.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Always;
 			lblCMeasuementValue.BackColor = System.Drawing.Color.Transparent;
 			lblCMeasuementValue.Location = new System.Drawing.Point(16, 8);
 			lblCMeasuementValue.Name = "lblCMeasuementValue";

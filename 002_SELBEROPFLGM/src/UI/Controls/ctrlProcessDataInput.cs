@@ -18,7 +18,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 
         private string m_SDKVariable = "";
 
-        private enumSDKAccessType m_SDKAccessType = enumSDKAccessType.esSDKAccessRead;
+        private enumSDKAccessType m_SDKAccessType = enumSDKAccessType.SDKAccessRead;
 
         private string m_Scope = "GLOBAL";
 
@@ -26,10 +26,10 @@ namespace SELBERO.PF.LGM.UI.Controls
         /// These members return fixed values and ignore assignments, so designer or interface
         /// writes have no effect.
         /// </summary>
-        [DefaultValue(enumWriteValueMode.wvNone)]
+        [DefaultValue(enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT)]
         public enumWriteValueMode WriteValueMode
         {
-            get { return enumWriteValueMode.wvNone; }
+            get { return enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT; }
             set { }
         }
 
@@ -47,10 +47,10 @@ namespace SELBERO.PF.LGM.UI.Controls
             set { }
         }
 
-        [DefaultValue(enumHandling.hdNone)]
+        [DefaultValue(enumHandling.HM_NORMAL)]
         public enumHandling Handling
         {
-            get { return enumHandling.hdNone; }
+            get { return enumHandling.HM_NORMAL; }
             set { }
         }
 
@@ -74,7 +74,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 
         public enumSDKLabelUsage LabelUsage
         {
-            get { return enumSDKLabelUsage.usNumeric; }
+            get { return enumSDKLabelUsage.LABEL_USAGE_NONE; }
             set { }
         }
 
@@ -256,7 +256,7 @@ namespace SELBERO.PF.LGM.UI.Controls
                 if (m_SDKVariable != "")
                 {
                     m_SDKVariableId = SDKComponentObserverDesc.GetNextId();
-                    m_ComponentManager.AddComponent(m_SDKVariableId.ToString(), new CWSingleObserver(m_SDKAccessType, m_SDKVariable, this, m_SDKVariableId, new enumSDKStdAttributeObserver[] { enumSDKStdAttributeObserver.esWatchSDKValue }));
+                    m_ComponentManager.AddComponent(m_SDKVariableId.ToString(), new CWSingleObserver(m_SDKAccessType, m_SDKVariable, this, m_SDKVariableId, new enumSDKStdAttributeObserver[] { enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange }));
                 }
             }
         }
@@ -265,7 +265,7 @@ namespace SELBERO.PF.LGM.UI.Controls
         {
             switch (enObserver)
             {
-                case enumSDKStdAttributeObserver.esWatchSDKValue:
+                case enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange:
                     // Only the value notification for this control's own observer id changes the
                     // display.
                     if (iVariable == m_SDKVariableId)

@@ -246,14 +246,14 @@ namespace SELBERO.PF.LGM.UI.Display
             this.frameBlankingField1.Controls.Add(this.txtBlankingField1Position2);
             this.frameBlankingField1.Controls.Add(this.lblCUnitBlankingField1Position2);
             this.frameBlankingField1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.frameBlankingField1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.System;
+            this.frameBlankingField1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.frameBlankingField1.Location = new System.Drawing.Point(552, 40);
             this.frameBlankingField1.Name = "frameBlankingField1";
             this.frameBlankingField1.Size = new System.Drawing.Size(256, 100);
             this.frameBlankingField1.TabIndex = 0;
             this.frameBlankingField1.TabStop = false;
             this.frameBlankingField1.Text = "#BlankingField2#";
-            this.frameBlankingField1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.frameBlankingField1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCBlankingField1Tolerance
             // 
@@ -264,7 +264,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCBlankingField1Tolerance.TabIndex = 47;
             this.lblCBlankingField1Tolerance.Text = "#Tolerance#";
             this.lblCBlankingField1Tolerance.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCBlankingField1Tolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCBlankingField1Tolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtBlankingField1Tolerance
             // 
@@ -279,14 +279,14 @@ namespace SELBERO.PF.LGM.UI.Display
             // lblUnitBlankingField1Tolerance
             // 
             this.lblUnitBlankingField1Tolerance.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblUnitBlankingField1Tolerance.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.User;
+            this.lblUnitBlankingField1Tolerance.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
             this.lblUnitBlankingField1Tolerance.Location = new System.Drawing.Point(208, 68);
             this.lblUnitBlankingField1Tolerance.Name = "lblUnitBlankingField1Tolerance";
             this.lblUnitBlankingField1Tolerance.Size = new System.Drawing.Size(40, 20);
             this.lblUnitBlankingField1Tolerance.TabIndex = 46;
             this.lblUnitBlankingField1Tolerance.Text = "#mm#";
             this.lblUnitBlankingField1Tolerance.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblUnitBlankingField1Tolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblUnitBlankingField1Tolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCBlankingField1Position1
             // 
@@ -297,7 +297,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCBlankingField1Position1.TabIndex = 44;
             this.lblCBlankingField1Position1.Text = "#Position1#";
             this.lblCBlankingField1Position1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCBlankingField1Position1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCBlankingField1Position1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtBlankingField1Position1
             // 
@@ -312,14 +312,14 @@ namespace SELBERO.PF.LGM.UI.Display
             // lblCUnitBlankingField1Position1
             // 
             this.lblCUnitBlankingField1Position1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCUnitBlankingField1Position1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.User;
+            this.lblCUnitBlankingField1Position1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
             this.lblCUnitBlankingField1Position1.Location = new System.Drawing.Point(208, 20);
             this.lblCUnitBlankingField1Position1.Name = "lblCUnitBlankingField1Position1";
             this.lblCUnitBlankingField1Position1.Size = new System.Drawing.Size(40, 20);
             this.lblCUnitBlankingField1Position1.TabIndex = 43;
             this.lblCUnitBlankingField1Position1.Text = "#mm#";
             this.lblCUnitBlankingField1Position1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCUnitBlankingField1Position1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCUnitBlankingField1Position1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCBlankingField1Position2
             // 
@@ -330,7 +330,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCBlankingField1Position2.TabIndex = 41;
             this.lblCBlankingField1Position2.Text = "#Position2#";
             this.lblCBlankingField1Position2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCBlankingField1Position2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCBlankingField1Position2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtBlankingField1Position2
             // 
@@ -345,14 +345,14 @@ namespace SELBERO.PF.LGM.UI.Display
             // lblCUnitBlankingField1Position2
             // 
             this.lblCUnitBlankingField1Position2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCUnitBlankingField1Position2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.User;
+            this.lblCUnitBlankingField1Position2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
             this.lblCUnitBlankingField1Position2.Location = new System.Drawing.Point(208, 44);
             this.lblCUnitBlankingField1Position2.Name = "lblCUnitBlankingField1Position2";
             this.lblCUnitBlankingField1Position2.Size = new System.Drawing.Size(40, 20);
             this.lblCUnitBlankingField1Position2.TabIndex = 40;
             this.lblCUnitBlankingField1Position2.Text = "#mm#";
             this.lblCUnitBlankingField1Position2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCUnitBlankingField1Position2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCUnitBlankingField1Position2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // frameTeachIn
             // 
@@ -362,26 +362,26 @@ namespace SELBERO.PF.LGM.UI.Display
             this.frameTeachIn.Controls.Add(this.btTeachInLocalTI);
             this.frameTeachIn.Controls.Add(this.btTeachInLocalTIActive);
             this.frameTeachIn.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.frameTeachIn.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.System;
+            this.frameTeachIn.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.frameTeachIn.Location = new System.Drawing.Point(552, 288);
             this.frameTeachIn.Name = "frameTeachIn";
             this.frameTeachIn.Size = new System.Drawing.Size(256, 80);
             this.frameTeachIn.TabIndex = 2;
             this.frameTeachIn.TabStop = false;
             this.frameTeachIn.Text = "#TeachIn#";
-            this.frameTeachIn.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.frameTeachIn.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblTeachInStatus
             // 
-            this.lblTeachInStatus.AccessType = SDKTYPELIBLib.enumSDKAccessType.READ;
+            this.lblTeachInStatus.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.lblTeachInStatus.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblTeachInStatus.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Language;
+            this.lblTeachInStatus.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblTeachInStatus.Location = new System.Drawing.Point(124, 48);
             this.lblTeachInStatus.Name = "lblTeachInStatus";
             this.lblTeachInStatus.Size = new System.Drawing.Size(124, 20);
             this.lblTeachInStatus.TabIndex = 49;
             this.lblTeachInStatus.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblTeachInStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblTeachInStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCTeachInStatus
             // 
@@ -392,7 +392,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCTeachInStatus.TabIndex = 48;
             this.lblCTeachInStatus.Text = "#TeachInStatus#";
             this.lblCTeachInStatus.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCTeachInStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCTeachInStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // btTeachInObjectTI
             // 
@@ -455,14 +455,14 @@ namespace SELBERO.PF.LGM.UI.Display
             this.frameBlankingField2.Controls.Add(this.txtBlankingField2Position2);
             this.frameBlankingField2.Controls.Add(this.lblCUnitBlankingField2Position2);
             this.frameBlankingField2.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.frameBlankingField2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.System;
+            this.frameBlankingField2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.frameBlankingField2.Location = new System.Drawing.Point(552, 164);
             this.frameBlankingField2.Name = "frameBlankingField2";
             this.frameBlankingField2.Size = new System.Drawing.Size(256, 96);
             this.frameBlankingField2.TabIndex = 1;
             this.frameBlankingField2.TabStop = false;
             this.frameBlankingField2.Text = "#BlankingField2#";
-            this.frameBlankingField2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.frameBlankingField2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCBlankingField2Tolerance
             // 
@@ -473,7 +473,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCBlankingField2Tolerance.TabIndex = 47;
             this.lblCBlankingField2Tolerance.Text = "#Tolerance#";
             this.lblCBlankingField2Tolerance.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCBlankingField2Tolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCBlankingField2Tolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtBlankingField2Tolerance
             // 
@@ -488,14 +488,14 @@ namespace SELBERO.PF.LGM.UI.Display
             // lblUnitBlankingField2Tolerance
             // 
             this.lblUnitBlankingField2Tolerance.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblUnitBlankingField2Tolerance.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.User;
+            this.lblUnitBlankingField2Tolerance.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
             this.lblUnitBlankingField2Tolerance.Location = new System.Drawing.Point(208, 68);
             this.lblUnitBlankingField2Tolerance.Name = "lblUnitBlankingField2Tolerance";
             this.lblUnitBlankingField2Tolerance.Size = new System.Drawing.Size(40, 20);
             this.lblUnitBlankingField2Tolerance.TabIndex = 46;
             this.lblUnitBlankingField2Tolerance.Text = "#mm#";
             this.lblUnitBlankingField2Tolerance.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblUnitBlankingField2Tolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblUnitBlankingField2Tolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCBlankingField2Position1
             // 
@@ -506,7 +506,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCBlankingField2Position1.TabIndex = 44;
             this.lblCBlankingField2Position1.Text = "#Position1#";
             this.lblCBlankingField2Position1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCBlankingField2Position1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCBlankingField2Position1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtBlankingField2Position1
             // 
@@ -521,14 +521,14 @@ namespace SELBERO.PF.LGM.UI.Display
             // lblCUnitBlankingField2Position1
             // 
             this.lblCUnitBlankingField2Position1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCUnitBlankingField2Position1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.User;
+            this.lblCUnitBlankingField2Position1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
             this.lblCUnitBlankingField2Position1.Location = new System.Drawing.Point(208, 20);
             this.lblCUnitBlankingField2Position1.Name = "lblCUnitBlankingField2Position1";
             this.lblCUnitBlankingField2Position1.Size = new System.Drawing.Size(40, 20);
             this.lblCUnitBlankingField2Position1.TabIndex = 43;
             this.lblCUnitBlankingField2Position1.Text = "#mm#";
             this.lblCUnitBlankingField2Position1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCUnitBlankingField2Position1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCUnitBlankingField2Position1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCBlankingField2Position2
             // 
@@ -539,7 +539,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCBlankingField2Position2.TabIndex = 41;
             this.lblCBlankingField2Position2.Text = "#Position2#";
             this.lblCBlankingField2Position2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCBlankingField2Position2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCBlankingField2Position2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtBlankingField2Position2
             // 
@@ -554,14 +554,14 @@ namespace SELBERO.PF.LGM.UI.Display
             // lblCUnitBlankingField2Position2
             // 
             this.lblCUnitBlankingField2Position2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCUnitBlankingField2Position2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.User;
+            this.lblCUnitBlankingField2Position2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
             this.lblCUnitBlankingField2Position2.Location = new System.Drawing.Point(208, 44);
             this.lblCUnitBlankingField2Position2.Name = "lblCUnitBlankingField2Position2";
             this.lblCUnitBlankingField2Position2.Size = new System.Drawing.Size(40, 20);
             this.lblCUnitBlankingField2Position2.TabIndex = 40;
             this.lblCUnitBlankingField2Position2.Text = "#mm#";
             this.lblCUnitBlankingField2Position2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCUnitBlankingField2Position2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCUnitBlankingField2Position2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblBlankingField2
             // 
@@ -571,7 +571,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblBlankingField2.Size = new System.Drawing.Size(148, 16);
             this.lblBlankingField2.TabIndex = 106;
             this.lblBlankingField2.Text = "#Blanking Field 2#";
-            this.lblBlankingField2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblBlankingField2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblBlankingField1
             // 
@@ -581,7 +581,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblBlankingField1.Size = new System.Drawing.Size(148, 16);
             this.lblBlankingField1.TabIndex = 107;
             this.lblBlankingField1.Text = "#Blanking Field 1#";
-            this.lblBlankingField1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblBlankingField1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblHeadlineBlankingFields
             // 
@@ -593,7 +593,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblHeadlineBlankingFields.TabIndex = 108;
             this.lblHeadlineBlankingFields.Text = "#Blanking Field 2#";
             this.lblHeadlineBlankingFields.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblHeadlineBlankingFields.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblHeadlineBlankingFields.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // frameBlanking
             // 
@@ -602,14 +602,14 @@ namespace SELBERO.PF.LGM.UI.Display
             this.frameBlanking.Controls.Add(this.cmbBlankingField1Mode);
             this.frameBlanking.Controls.Add(this.lblCBlankingField1Mode);
             this.frameBlanking.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.frameBlanking.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.System;
+            this.frameBlanking.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.frameBlanking.Location = new System.Drawing.Point(552, 392);
             this.frameBlanking.Name = "frameBlanking";
             this.frameBlanking.Size = new System.Drawing.Size(256, 76);
             this.frameBlanking.TabIndex = 3;
             this.frameBlanking.TabStop = false;
             this.frameBlanking.Text = "#TeachIn#";
-            this.frameBlanking.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.frameBlanking.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // cmbBlankingField2Mode
             // 
@@ -630,7 +630,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCBlankingField2Mode.TabIndex = 98;
             this.lblCBlankingField2Mode.Text = "#BlankingField1Mode#";
             this.lblCBlankingField2Mode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCBlankingField2Mode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCBlankingField2Mode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // cmbBlankingField1Mode
             // 
@@ -651,14 +651,14 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCBlankingField1Mode.TabIndex = 97;
             this.lblCBlankingField1Mode.Text = "#BlankingField1Mode#";
             this.lblCBlankingField1Mode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCBlankingField1Mode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Access;
+            this.lblCBlankingField1Mode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // ctrlLightGridRight
             // 
-            this.ctrlLightGridRight.AccessType = SDKTYPELIBLib.enumSDKAccessType.WRITE;
+            this.ctrlLightGridRight.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKwriteonly;
             this.ctrlLightGridRight.AutoWrite = true;
             this.ctrlLightGridRight.BackColor = System.Drawing.Color.White;
-            this.ctrlLightGridRight.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.User;
+            this.ctrlLightGridRight.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlLightGridRight.Location = new System.Drawing.Point(492, 40);
             this.ctrlLightGridRight.Name = "ctrlLightGridRight";
             this.ctrlLightGridRight.PositionLeft = false;
@@ -672,10 +672,10 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             // ctrlLightGridLeft
             // 
-            this.ctrlLightGridLeft.AccessType = SDKTYPELIBLib.enumSDKAccessType.WRITE;
+            this.ctrlLightGridLeft.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKwriteonly;
             this.ctrlLightGridLeft.AutoWrite = true;
             this.ctrlLightGridLeft.BackColor = System.Drawing.Color.White;
-            this.ctrlLightGridLeft.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.User;
+            this.ctrlLightGridLeft.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlLightGridLeft.Location = new System.Drawing.Point(40, 40);
             this.ctrlLightGridLeft.Name = "ctrlLightGridLeft";
             this.ctrlLightGridLeft.PositionLeft = true;

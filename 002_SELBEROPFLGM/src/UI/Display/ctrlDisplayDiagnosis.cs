@@ -9,8 +9,6 @@ using SELBERO.PF.BaseUi.UI.Display;
 using SELBERO.PF.BaseUi.UI.Controls;
 using SELBERO.BaseUI.GenericControl;
 using SDKTYPELIBLib;
-using FSFdt;
-using CWBaseSDK;
 using CWGenericBase;
 
 using SELBERO.PF.LGM.Dtm;
@@ -136,7 +134,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCHours.TabIndex = 9;
             this.lblCHours.Text = "#Hours#";
             this.lblCHours.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCHours.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblCHours.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // ctrlLEDEnergySave
             // 
@@ -146,7 +144,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.ctrlLEDEnergySave.FixColor = 0;
             this.ctrlLEDEnergySave.GradientFill = true;
             this.ctrlLEDEnergySave.GrayTransparent = false;
-            this.ctrlLEDEnergySave.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.None;
+            this.ctrlLEDEnergySave.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlLEDEnergySave.Location = new System.Drawing.Point(492, 44);
             this.ctrlLEDEnergySave.Name = "ctrlLEDEnergySave";
             this.ctrlLEDEnergySave.Rectangular = false;
@@ -165,32 +163,32 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCOperationHours.TabIndex = 120;
             this.lblCOperationHours.Text = "#OperationHours#";
             this.lblCOperationHours.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCOperationHours.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblCOperationHours.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblOperationHours
             // 
             this.lblOperationHours.AccessType = SDKTYPELIBLib.enumSDKAccessType.None;
             this.lblOperationHours.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblOperationHours.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Number;
+            this.lblOperationHours.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.lblOperationHours.Location = new System.Drawing.Point(176, 44);
             this.lblOperationHours.Name = "lblOperationHours";
             this.lblOperationHours.Size = new System.Drawing.Size(124, 20);
             this.lblOperationHours.TabIndex = 121;
             this.lblOperationHours.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblOperationHours.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblOperationHours.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblTemperatureIndicator
             // 
             this.lblTemperatureIndicator.AccessType = SDKTYPELIBLib.enumSDKAccessType.None;
             this.lblTemperatureIndicator.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblTemperatureIndicator.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Text;
+            this.lblTemperatureIndicator.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.lblTemperatureIndicator.Location = new System.Drawing.Point(176, 68);
             this.lblTemperatureIndicator.Name = "lblTemperatureIndicator";
             this.lblTemperatureIndicator.Size = new System.Drawing.Size(180, 20);
             this.lblTemperatureIndicator.TabIndex = 123;
             this.lblTemperatureIndicator.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblTemperatureIndicator.Visible = false;
-            this.lblTemperatureIndicator.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblTemperatureIndicator.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCTemperatureIndicator
             // 
@@ -202,7 +200,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCTemperatureIndicator.Text = "#lTemperatureIndicator#";
             this.lblCTemperatureIndicator.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblCTemperatureIndicator.Visible = false;
-            this.lblCTemperatureIndicator.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblCTemperatureIndicator.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCEnergySave
             // 
@@ -213,7 +211,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCEnergySave.TabIndex = 124;
             this.lblCEnergySave.Text = "#EnergySave#";
             this.lblCEnergySave.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCEnergySave.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblCEnergySave.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCTestMode
             // 
@@ -224,7 +222,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCTestMode.TabIndex = 126;
             this.lblCTestMode.Text = "#TestMode#";
             this.lblCTestMode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCTestMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblCTestMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // ctrlLEDTestMode
             // 
@@ -234,7 +232,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.ctrlLEDTestMode.FixColor = 0;
             this.ctrlLEDTestMode.GradientFill = true;
             this.ctrlLEDTestMode.GrayTransparent = false;
-            this.ctrlLEDTestMode.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.None;
+            this.ctrlLEDTestMode.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlLEDTestMode.Location = new System.Drawing.Point(616, 44);
             this.ctrlLEDTestMode.Name = "ctrlLEDTestMode";
             this.ctrlLEDTestMode.Rectangular = false;
@@ -249,13 +247,13 @@ namespace SELBERO.PF.LGM.UI.Display
             this.groupSep1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.groupSep1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.groupSep1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.User;
+            this.groupSep1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.groupSep1.Location = new System.Drawing.Point(4, 72);
             this.groupSep1.Name = "groupSep1";
             this.groupSep1.Size = new System.Drawing.Size(757, 4);
             this.groupSep1.TabIndex = 127;
             this.groupSep1.TabStop = false;
-            this.groupSep1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.groupSep1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMenuProcessDataInput
             // 
@@ -265,13 +263,13 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMenuProcessDataInput.Size = new System.Drawing.Size(424, 28);
             this.lblMenuProcessDataInput.TabIndex = 128;
             this.lblMenuProcessDataInput.Text = "#MenuProcessDataInput#";
-            this.lblMenuProcessDataInput.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblMenuProcessDataInput.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // ctrlProcessDataInput
             // 
             this.ctrlProcessDataInput.AccessType = SDKTYPELIBLib.enumSDKAccessType.None;
             this.ctrlProcessDataInput.AutoWrite = true;
-            this.ctrlProcessDataInput.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.None;
+            this.ctrlProcessDataInput.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlProcessDataInput.Location = new System.Drawing.Point(0, 84);
             this.ctrlProcessDataInput.Name = "ctrlProcessDataInput";
             this.ctrlProcessDataInput.Scope = "GLOBAL";
@@ -287,13 +285,13 @@ namespace SELBERO.PF.LGM.UI.Display
             this.pfBaseGroupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.pfBaseGroupBox1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.pfBaseGroupBox1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.User;
+            this.pfBaseGroupBox1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.pfBaseGroupBox1.Location = new System.Drawing.Point(4, 232);
             this.pfBaseGroupBox1.Name = "pfBaseGroupBox1";
             this.pfBaseGroupBox1.Size = new System.Drawing.Size(757, 4);
             this.pfBaseGroupBox1.TabIndex = 130;
             this.pfBaseGroupBox1.TabStop = false;
-            this.pfBaseGroupBox1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.pfBaseGroupBox1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMenuEventMonitor
             // 
@@ -303,7 +301,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMenuEventMonitor.Size = new System.Drawing.Size(508, 28);
             this.lblMenuEventMonitor.TabIndex = 131;
             this.lblMenuEventMonitor.Text = "#MenuEventMonitor#";
-            this.lblMenuEventMonitor.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblMenuEventMonitor.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // btClear
             // 
@@ -321,13 +319,13 @@ namespace SELBERO.PF.LGM.UI.Display
             this.pfBaseGroupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.pfBaseGroupBox2.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.pfBaseGroupBox2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.User;
+            this.pfBaseGroupBox2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.pfBaseGroupBox2.Location = new System.Drawing.Point(4, 375);
             this.pfBaseGroupBox2.Name = "pfBaseGroupBox2";
             this.pfBaseGroupBox2.Size = new System.Drawing.Size(757, 4);
             this.pfBaseGroupBox2.TabIndex = 134;
             this.pfBaseGroupBox2.TabStop = false;
-            this.pfBaseGroupBox2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.pfBaseGroupBox2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMenuLocalControlElement
             // 
@@ -338,20 +336,20 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMenuLocalControlElement.Size = new System.Drawing.Size(508, 28);
             this.lblMenuLocalControlElement.TabIndex = 135;
             this.lblMenuLocalControlElement.Text = "#MenuLocalControlElement#";
-            this.lblMenuLocalControlElement.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblMenuLocalControlElement.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblLocalControlElement
             // 
             this.lblLocalControlElement.AccessType = SDKTYPELIBLib.enumSDKAccessType.None;
             this.lblLocalControlElement.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lblLocalControlElement.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblLocalControlElement.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Text;
+            this.lblLocalControlElement.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblLocalControlElement.Location = new System.Drawing.Point(176, 466);
             this.lblLocalControlElement.Name = "lblLocalControlElement";
             this.lblLocalControlElement.Size = new System.Drawing.Size(164, 20);
             this.lblLocalControlElement.TabIndex = 137;
             this.lblLocalControlElement.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblLocalControlElement.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblLocalControlElement.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCLocalControlElement
             // 
@@ -363,7 +361,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCLocalControlElement.TabIndex = 136;
             this.lblCLocalControlElement.Text = "#LocalControlElement#";
             this.lblCLocalControlElement.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCLocalControlElement.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblCLocalControlElement.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCButtonMenu
             // 
@@ -375,7 +373,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCButtonMenu.TabIndex = 138;
             this.lblCButtonMenu.Text = "#ButtonMenu#";
             this.lblCButtonMenu.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCButtonMenu.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblCButtonMenu.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCButtonOK
             // 
@@ -387,7 +385,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCButtonOK.TabIndex = 139;
             this.lblCButtonOK.Text = "#ButtonOK#";
             this.lblCButtonOK.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCButtonOK.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblCButtonOK.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // ctrlMenuButton
             // 
@@ -395,7 +393,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.ctrlMenuButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.ctrlMenuButton.AutoWrite = true;
             this.ctrlMenuButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(219)))), ((int)(((byte)(227)))));
-            this.ctrlMenuButton.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.None;
+            this.ctrlMenuButton.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlMenuButton.Location = new System.Drawing.Point(180, 414);
             this.ctrlMenuButton.Name = "ctrlMenuButton";
             this.ctrlMenuButton.Scope = "GLOBAL";
@@ -412,7 +410,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.ctrlOKButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.ctrlOKButton.AutoWrite = true;
             this.ctrlOKButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(219)))), ((int)(((byte)(227)))));
-            this.ctrlOKButton.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.None;
+            this.ctrlOKButton.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlOKButton.Location = new System.Drawing.Point(424, 414);
             this.ctrlOKButton.Name = "ctrlOKButton";
             this.ctrlOKButton.Scope = "GLOBAL";
@@ -432,7 +430,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCDeviceState.TabIndex = 142;
             this.lblCDeviceState.Text = "#DeviceState#";
             this.lblCDeviceState.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCDeviceState.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.None;
+            this.lblCDeviceState.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // ctrlEvents1
             // 

@@ -166,7 +166,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMenuSensorInformation.Size = new System.Drawing.Size(508, 28);
             this.lblMenuSensorInformation.TabIndex = 6;
             this.lblMenuSensorInformation.Text = "#MenuSensorInformation#";
-            this.lblMenuSensorInformation.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblMenuSensorInformation.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCVendor
             // 
@@ -177,11 +177,11 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCVendor.TabIndex = 1;
             this.lblCVendor.Text = "#Vendor#";
             this.lblCVendor.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCVendor.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblCVendor.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtVendor
             // 
-            this.txtVendor.AccessType = SDKTYPELIBLib.enumSDKAccessType.sdkaccDisplay;
+            this.txtVendor.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.txtVendor.Location = new System.Drawing.Point(180, 44);
             this.txtVendor.MaxLength = 32;
             this.txtVendor.Name = "txtVendor";
@@ -192,7 +192,7 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             // txtDeviceName
             // 
-            this.txtDeviceName.AccessType = SDKTYPELIBLib.enumSDKAccessType.sdkaccDisplay;
+            this.txtDeviceName.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.txtDeviceName.Location = new System.Drawing.Point(180, 68);
             this.txtDeviceName.MaxLength = 32;
             this.txtDeviceName.Name = "txtDeviceName";
@@ -210,11 +210,11 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCDeviceName.TabIndex = 8;
             this.lblCDeviceName.Text = "#DeviceName#";
             this.lblCDeviceName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCDeviceName.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblCDeviceName.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtDeviceFamily
             // 
-            this.txtDeviceFamily.AccessType = SDKTYPELIBLib.enumSDKAccessType.sdkaccDisplay;
+            this.txtDeviceFamily.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.txtDeviceFamily.Location = new System.Drawing.Point(180, 92);
             this.txtDeviceFamily.MaxLength = 32;
             this.txtDeviceFamily.Name = "txtDeviceFamily";
@@ -232,11 +232,11 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCDeviceFamily.TabIndex = 10;
             this.lblCDeviceFamily.Text = "#DeviceFamily#";
             this.lblCDeviceFamily.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCDeviceFamily.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblCDeviceFamily.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtOrderNumber
             // 
-            this.txtOrderNumber.AccessType = SDKTYPELIBLib.enumSDKAccessType.sdkaccDisplay;
+            this.txtOrderNumber.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.txtOrderNumber.Location = new System.Drawing.Point(180, 116);
             this.txtOrderNumber.MaxLength = 32;
             this.txtOrderNumber.Name = "txtOrderNumber";
@@ -254,11 +254,11 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCOrderNumber.TabIndex = 12;
             this.lblCOrderNumber.Text = "#OrderNumber#";
             this.lblCOrderNumber.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCOrderNumber.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblCOrderNumber.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtSerialNumber
             // 
-            this.txtSerialNumber.AccessType = SDKTYPELIBLib.enumSDKAccessType.sdkaccDisplay;
+            this.txtSerialNumber.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.txtSerialNumber.Location = new System.Drawing.Point(180, 140);
             this.txtSerialNumber.MaxLength = 32;
             this.txtSerialNumber.Name = "txtSerialNumber";
@@ -276,20 +276,20 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCSerialNumber.TabIndex = 14;
             this.lblCSerialNumber.Text = "#SerialNumber#";
             this.lblCSerialNumber.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCSerialNumber.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblCSerialNumber.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // groupSep1
             // 
             this.groupSep1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 						| System.Windows.Forms.AnchorStyles.Right)));
             this.groupSep1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.groupSep1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.NoUiText;
+            this.groupSep1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.groupSep1.Location = new System.Drawing.Point(8, 168);
             this.groupSep1.Name = "groupSep1";
             this.groupSep1.Size = new System.Drawing.Size(502, 4);
             this.groupSep1.TabIndex = 16;
             this.groupSep1.TabStop = false;
-            this.groupSep1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.groupSep1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMenuIOLinkDeviceInfo
             // 
@@ -299,11 +299,11 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMenuIOLinkDeviceInfo.Size = new System.Drawing.Size(508, 28);
             this.lblMenuIOLinkDeviceInfo.TabIndex = 17;
             this.lblMenuIOLinkDeviceInfo.Text = "#MenuIOLinkDeviceInfo#";
-            this.lblMenuIOLinkDeviceInfo.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblMenuIOLinkDeviceInfo.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtVendorID
             // 
-            this.txtVendorID.AccessType = SDKTYPELIBLib.enumSDKAccessType.sdkaccDisplay;
+            this.txtVendorID.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.txtVendorID.BackColor = System.Drawing.SystemColors.Window;
             this.txtVendorID.Location = new System.Drawing.Point(180, 240);
             this.txtVendorID.MaxLength = 32;
@@ -321,11 +321,11 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCVendorID.TabIndex = 20;
             this.lblCVendorID.Text = "#VendorId#";
             this.lblCVendorID.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCVendorID.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblCVendorID.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtDeviceID
             // 
-            this.txtDeviceID.AccessType = SDKTYPELIBLib.enumSDKAccessType.sdkaccDisplay;
+            this.txtDeviceID.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.txtDeviceID.BackColor = System.Drawing.SystemColors.Window;
             this.txtDeviceID.Location = new System.Drawing.Point(180, 264);
             this.txtDeviceID.MaxLength = 32;
@@ -343,20 +343,20 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCDeviceID.TabIndex = 22;
             this.lblCDeviceID.Text = "#DeviceID#";
             this.lblCDeviceID.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCDeviceID.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblCDeviceID.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // groupBox1
             // 
             this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 						| System.Windows.Forms.AnchorStyles.Right)));
             this.groupBox1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.groupBox1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.NoUiText;
+            this.groupBox1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.groupBox1.Location = new System.Drawing.Point(8, 300);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(502, 4);
             this.groupBox1.TabIndex = 26;
             this.groupBox1.TabStop = false;
-            this.groupBox1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.groupBox1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMenuUserSpecificInfo
             // 
@@ -366,7 +366,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMenuUserSpecificInfo.Size = new System.Drawing.Size(504, 28);
             this.lblMenuUserSpecificInfo.TabIndex = 27;
             this.lblMenuUserSpecificInfo.Text = "#MenuUserSpecificInfo#";
-            this.lblMenuUserSpecificInfo.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblMenuUserSpecificInfo.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtTag
             // 
@@ -387,7 +387,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCTag.TabIndex = 28;
             this.lblCTag.Text = "#Tag#";
             this.lblCTag.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCTag.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblCTag.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtUserCode1
             // 
@@ -408,7 +408,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCUserCode1.TabIndex = 30;
             this.lblCUserCode1.Text = "#UserCode1#";
             this.lblCUserCode1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCUserCode1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblCUserCode1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtUserCode2
             // 
@@ -429,7 +429,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCUserCode2.TabIndex = 32;
             this.lblCUserCode2.Text = "#UserCode2#";
             this.lblCUserCode2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCUserCode2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblCUserCode2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCHexdecimal
             // 
@@ -441,7 +441,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCHexdecimal.TabIndex = 104;
             this.lblCHexdecimal.Text = "#Value#";
             this.lblCHexdecimal.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblCHexdecimal.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblCHexdecimal.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCDecimal
             // 
@@ -453,11 +453,11 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCDecimal.TabIndex = 102;
             this.lblCDecimal.Text = "#Value#";
             this.lblCDecimal.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblCDecimal.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.WriteFromVariableCode;
+            this.lblCDecimal.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // txtDeviceIDHex
             // 
-            this.txtDeviceIDHex.AccessType = SDKTYPELIBLib.enumSDKAccessType.sdkaccDisplay;
+            this.txtDeviceIDHex.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.txtDeviceIDHex.BackColor = System.Drawing.SystemColors.Window;
             this.txtDeviceIDHex.Location = new System.Drawing.Point(304, 264);
             this.txtDeviceIDHex.MaxLength = 32;
@@ -468,7 +468,7 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             // txtVendorIDHex
             // 
-            this.txtVendorIDHex.AccessType = SDKTYPELIBLib.enumSDKAccessType.sdkaccDisplay;
+            this.txtVendorIDHex.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.txtVendorIDHex.BackColor = System.Drawing.SystemColors.Window;
             this.txtVendorIDHex.Location = new System.Drawing.Point(304, 240);
             this.txtVendorIDHex.MaxLength = 32;

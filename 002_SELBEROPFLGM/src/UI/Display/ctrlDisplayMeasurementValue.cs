@@ -20,7 +20,7 @@ namespace SELBERO.PF.LGM.UI.Display
 		/// <summary> 
 		/// Required designer variable.
 		/// </summary>
-		private Container components;
+		private System.ComponentModel.Container components;
 
         private Panel pnlMeasurementSelection1;
         private Panel pnlMeasurementSelection2;
@@ -148,7 +148,7 @@ namespace SELBERO.PF.LGM.UI.Display
             lblCurrentMode.VariableName = Dtm.VAR.VarMeasurementValueMode.ToString();
             // The current mode label only displays the mode variable, while the toggle buttons are
             // the way to write it.
-            lblCurrentMode.AccessType = SDKTYPELIBLib.enumSDKAccessType.MonitorOnly;
+            lblCurrentMode.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
 
             // reference
             ctrlLightGridLeft.VariableName = Dtm.VAR.VarDetectionReference.ToString();
@@ -264,7 +264,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCCurrentMode.TabIndex = 91;
             this.lblCCurrentMode.Text = "#CurrentMode#";
             this.lblCCurrentMode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCCurrentMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.FSV;
+            this.lblCCurrentMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // pnlMeasurementSelection1
             // 
@@ -293,14 +293,14 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblHeadlineMeasurementFunction1.TabIndex = 110;
             this.lblHeadlineMeasurementFunction1.Text = "#Blanking Field 2#";
             this.lblHeadlineMeasurementFunction1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblHeadlineMeasurementFunction1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.FSV;
+            this.lblHeadlineMeasurementFunction1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // rdFunction11
             // 
             this.rdFunction11.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction11.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction11.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction11.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction11.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction11.Location = new System.Drawing.Point(178, 88);
             this.rdFunction11.Name = "rdFunction11";
             this.rdFunction11.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -317,7 +317,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction12.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction12.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction12.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction12.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction12.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction12.Location = new System.Drawing.Point(232, 56);
             this.rdFunction12.Name = "rdFunction12";
             this.rdFunction12.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -334,7 +334,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction13.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction13.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction13.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction13.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction13.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction13.Location = new System.Drawing.Point(284, 88);
             this.rdFunction13.Name = "rdFunction13";
             this.rdFunction13.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -351,7 +351,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction14.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction14.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction14.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction14.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction14.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction14.Location = new System.Drawing.Point(340, 56);
             this.rdFunction14.Name = "rdFunction14";
             this.rdFunction14.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -368,7 +368,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction15.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction15.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction15.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction15.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction15.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction15.Location = new System.Drawing.Point(392, 88);
             this.rdFunction15.Name = "rdFunction15";
             this.rdFunction15.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -385,7 +385,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction10.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction10.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction10.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction10.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction10.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction10.Location = new System.Drawing.Point(128, 56);
             this.rdFunction10.Name = "rdFunction10";
             this.rdFunction10.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -429,14 +429,14 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblHeadlineMeasurementFunction2.TabIndex = 110;
             this.lblHeadlineMeasurementFunction2.Text = "#Blanking Field 2#";
             this.lblHeadlineMeasurementFunction2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblHeadlineMeasurementFunction2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.FSV;
+            this.lblHeadlineMeasurementFunction2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // rdFunction20
             // 
             this.rdFunction20.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction20.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction20.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction20.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction20.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction20.Location = new System.Drawing.Point(128, 56);
             this.rdFunction20.Name = "rdFunction20";
             this.rdFunction20.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -488,14 +488,14 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblHeadlineMeasurementFunction0.TabIndex = 110;
             this.lblHeadlineMeasurementFunction0.Text = "#Blanking Field 2#";
             this.lblHeadlineMeasurementFunction0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblHeadlineMeasurementFunction0.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.FSV;
+            this.lblHeadlineMeasurementFunction0.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // rdFunction0
             // 
             this.rdFunction0.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction0.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction0.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction0.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction0.Location = new System.Drawing.Point(128, 56);
             this.rdFunction0.Name = "rdFunction0";
             this.rdFunction0.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -512,7 +512,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction1.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction1.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction1.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction1.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction1.Location = new System.Drawing.Point(178, 88);
             this.rdFunction1.Name = "rdFunction1";
             this.rdFunction1.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -529,7 +529,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction2.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction2.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction2.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction2.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction2.Location = new System.Drawing.Point(232, 56);
             this.rdFunction2.Name = "rdFunction2";
             this.rdFunction2.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -546,7 +546,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction3.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction3.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction3.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction3.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction3.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction3.Location = new System.Drawing.Point(284, 88);
             this.rdFunction3.Name = "rdFunction3";
             this.rdFunction3.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -563,7 +563,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction4.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction4.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction4.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction4.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction4.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction4.Location = new System.Drawing.Point(340, 56);
             this.rdFunction4.Name = "rdFunction4";
             this.rdFunction4.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -580,7 +580,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction5.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction5.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction5.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction5.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction5.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction5.Location = new System.Drawing.Point(390, 88);
             this.rdFunction5.Name = "rdFunction5";
             this.rdFunction5.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -597,7 +597,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction6.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction6.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction6.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction6.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction6.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction6.Location = new System.Drawing.Point(444, 56);
             this.rdFunction6.Name = "rdFunction6";
             this.rdFunction6.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -614,7 +614,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction7.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction7.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction7.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction7.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction7.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction7.Location = new System.Drawing.Point(496, 88);
             this.rdFunction7.Name = "rdFunction7";
             this.rdFunction7.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -631,7 +631,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdFunction8.Appearance = System.Windows.Forms.Appearance.Button;
             this.rdFunction8.BackColor = System.Drawing.Color.Gainsboro;
             this.rdFunction8.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
-            this.rdFunction8.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityColor;
+            this.rdFunction8.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.rdFunction8.Location = new System.Drawing.Point(550, 56);
             this.rdFunction8.Name = "rdFunction8";
             this.rdFunction8.PressedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(165)))), ((int)(((byte)(135)))));
@@ -664,7 +664,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCurrentMode.TabIndex = 96;
             this.lblCurrentMode.Text = "#CurrentMode#";
             this.lblCurrentMode.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblCurrentMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.FSV;
+            this.lblCurrentMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // pnlCurrentState
             // 
@@ -698,7 +698,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdMeasurementSelection2.TabIndex = 5;
             this.rdMeasurementSelection2.Text = "#MeasurementSelection2#";
             this.rdMeasurementSelection2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rdMeasurementSelection2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.FSV;
+            this.rdMeasurementSelection2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             this.rdMeasurementSelection2.CheckedChanged += new System.EventHandler(this.rdMeasurementSelection_CheckedChanged);
             // 
             // rdMeasurementSelection1
@@ -713,7 +713,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdMeasurementSelection1.TabIndex = 4;
             this.rdMeasurementSelection1.Text = "#MeasurementSelection1#";
             this.rdMeasurementSelection1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rdMeasurementSelection1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.FSV;
+            this.rdMeasurementSelection1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             this.rdMeasurementSelection1.CheckedChanged += new System.EventHandler(this.rdMeasurementSelection_CheckedChanged);
             // 
             // rdMeasurementSelection0
@@ -727,15 +727,15 @@ namespace SELBERO.PF.LGM.UI.Display
             this.rdMeasurementSelection0.TabIndex = 3;
             this.rdMeasurementSelection0.Text = "#MeasurementSelection0#";
             this.rdMeasurementSelection0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rdMeasurementSelection0.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.FSV;
+            this.rdMeasurementSelection0.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             this.rdMeasurementSelection0.CheckedChanged += new System.EventHandler(this.rdMeasurementSelection_CheckedChanged);
             // 
             // ctrlLightGridRight
             // 
-            this.ctrlLightGridRight.AccessType = SDKTYPELIBLib.enumSDKAccessType.MonitorWhenOnline;
+            this.ctrlLightGridRight.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.ctrlLightGridRight.AutoWrite = true;
             this.ctrlLightGridRight.BackColor = System.Drawing.Color.White;
-            this.ctrlLightGridRight.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityNameAndSrc;
+            this.ctrlLightGridRight.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlLightGridRight.Location = new System.Drawing.Point(645, 115);
             this.ctrlLightGridRight.Name = "ctrlLightGridRight";
             this.ctrlLightGridRight.PositionLeft = false;
@@ -749,10 +749,10 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             // ctrlLightGridLeft
             // 
-            this.ctrlLightGridLeft.AccessType = SDKTYPELIBLib.enumSDKAccessType.MonitorWhenOnline;
+            this.ctrlLightGridLeft.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.ctrlLightGridLeft.AutoWrite = true;
             this.ctrlLightGridLeft.BackColor = System.Drawing.Color.White;
-            this.ctrlLightGridLeft.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.UseValidityNameAndSrc;
+            this.ctrlLightGridLeft.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlLightGridLeft.Location = new System.Drawing.Point(42, 115);
             this.ctrlLightGridLeft.Name = "ctrlLightGridLeft";
             this.ctrlLightGridLeft.PositionLeft = true;

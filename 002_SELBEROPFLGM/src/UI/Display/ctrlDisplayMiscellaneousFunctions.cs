@@ -186,13 +186,13 @@ namespace SELBERO.PF.LGM.UI.Display
          // 
          this.groupSep1.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
          this.groupSep1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-         this.groupSep1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.HIDDEN;
+         this.groupSep1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.groupSep1.Location = new System.Drawing.Point(0, 176);
          this.groupSep1.Name = "groupSep1";
          this.groupSep1.Size = new System.Drawing.Size(386, 4);
          this.groupSep1.TabIndex = 16;
          this.groupSep1.TabStop = false;
-         this.groupSep1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.groupSep1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // lblMenuUserInterfaceConfiguration
          // 
@@ -202,19 +202,19 @@ namespace SELBERO.PF.LGM.UI.Display
          this.lblMenuUserInterfaceConfiguration.Size = new System.Drawing.Size(384, 28);
          this.lblMenuUserInterfaceConfiguration.TabIndex = 17;
          this.lblMenuUserInterfaceConfiguration.Text = "#MenuUserInterfaceConfiguration#";
-         this.lblMenuUserInterfaceConfiguration.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.lblMenuUserInterfaceConfiguration.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // groupBox1
          // 
          this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
          this.groupBox1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-         this.groupBox1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.HIDDEN;
+         this.groupBox1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.groupBox1.Location = new System.Drawing.Point(0, 276);
          this.groupBox1.Name = "groupBox1";
          this.groupBox1.Size = new System.Drawing.Size(386, 4);
          this.groupBox1.TabIndex = 26;
          this.groupBox1.TabStop = false;
-         this.groupBox1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.groupBox1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // lblMenuOutputConfiguration
          // 
@@ -224,7 +224,7 @@ namespace SELBERO.PF.LGM.UI.Display
          this.lblMenuOutputConfiguration.Size = new System.Drawing.Size(380, 28);
          this.lblMenuOutputConfiguration.TabIndex = 27;
          this.lblMenuOutputConfiguration.Text = "#MenuOutputConfiguration#";
-         this.lblMenuOutputConfiguration.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.lblMenuOutputConfiguration.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // lblCDisabled
          // 
@@ -236,12 +236,12 @@ namespace SELBERO.PF.LGM.UI.Display
          this.lblCDisabled.TabIndex = 104;
          this.lblCDisabled.Text = "#Disabled#";
          this.lblCDisabled.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-         this.lblCDisabled.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.lblCDisabled.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // rdEventParameterChanged1
          // 
          this.rdEventParameterChanged1.CheckValue = 1;
-         this.rdEventParameterChanged1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdEventParameterChanged1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdEventParameterChanged1.LabelUsage = ((SELBERO.BaseUI.enumSDKLabelUsage)(-1));
          this.rdEventParameterChanged1.Location = new System.Drawing.Point(96, 4);
          this.rdEventParameterChanged1.Name = "rdEventParameterChanged1";
@@ -258,11 +258,11 @@ namespace SELBERO.PF.LGM.UI.Display
          this.lblCEventParameterChanged.TabIndex = 108;
          this.lblCEventParameterChanged.Text = "#EventParameterChanged#";
          this.lblCEventParameterChanged.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-         this.lblCEventParameterChanged.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.lblCEventParameterChanged.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // rdEventParameterChanged0
          // 
-         this.rdEventParameterChanged0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdEventParameterChanged0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdEventParameterChanged0.LabelUsage = ((SELBERO.BaseUI.enumSDKLabelUsage)(-1));
          this.rdEventParameterChanged0.Location = new System.Drawing.Point(28, 4);
          this.rdEventParameterChanged0.Name = "rdEventParameterChanged0";
@@ -279,7 +279,7 @@ namespace SELBERO.PF.LGM.UI.Display
          this.lblCEventStabilityAlarm.TabIndex = 112;
          this.lblCEventStabilityAlarm.Text = "#EventStabilityAlarm#";
          this.lblCEventStabilityAlarm.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-         this.lblCEventStabilityAlarm.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.lblCEventStabilityAlarm.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // panel2
          // 
@@ -300,7 +300,7 @@ namespace SELBERO.PF.LGM.UI.Display
          this.lblCEnabled.TabIndex = 128;
          this.lblCEnabled.Text = "#Enabled#";
          this.lblCEnabled.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-         this.lblCEnabled.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.lblCEnabled.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // panel1
          // 
@@ -313,7 +313,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // 
          // rdEventStabilityAlarm0
          // 
-         this.rdEventStabilityAlarm0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdEventStabilityAlarm0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdEventStabilityAlarm0.LabelUsage = ((SELBERO.BaseUI.enumSDKLabelUsage)(-1));
          this.rdEventStabilityAlarm0.Location = new System.Drawing.Point(28, 4);
          this.rdEventStabilityAlarm0.Name = "rdEventStabilityAlarm0";
@@ -323,7 +323,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // rdEventStabilityAlarm1
          // 
          this.rdEventStabilityAlarm1.CheckValue = 1;
-         this.rdEventStabilityAlarm1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdEventStabilityAlarm1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdEventStabilityAlarm1.LabelUsage = ((SELBERO.BaseUI.enumSDKLabelUsage)(-1));
          this.rdEventStabilityAlarm1.Location = new System.Drawing.Point(96, 4);
          this.rdEventStabilityAlarm1.Name = "rdEventStabilityAlarm1";
@@ -341,7 +341,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // 
          // rdEventPowerSafeMode0
          // 
-         this.rdEventPowerSafeMode0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdEventPowerSafeMode0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdEventPowerSafeMode0.LabelUsage = ((SELBERO.BaseUI.enumSDKLabelUsage)(-1));
          this.rdEventPowerSafeMode0.Location = new System.Drawing.Point(28, 4);
          this.rdEventPowerSafeMode0.Name = "rdEventPowerSafeMode0";
@@ -351,7 +351,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // rdEventPowerSafeMode1
          // 
          this.rdEventPowerSafeMode1.CheckValue = 1;
-         this.rdEventPowerSafeMode1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdEventPowerSafeMode1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdEventPowerSafeMode1.LabelUsage = ((SELBERO.BaseUI.enumSDKLabelUsage)(-1));
          this.rdEventPowerSafeMode1.Location = new System.Drawing.Point(96, 4);
          this.rdEventPowerSafeMode1.Name = "rdEventPowerSafeMode1";
@@ -368,7 +368,7 @@ namespace SELBERO.PF.LGM.UI.Display
          this.lblCEventPowerSafeMode.TabIndex = 130;
          this.lblCEventPowerSafeMode.Text = "#EventPowerSafeMode#";
          this.lblCEventPowerSafeMode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-         this.lblCEventPowerSafeMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.lblCEventPowerSafeMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // panel4
          // 
@@ -381,7 +381,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // 
          // rdEventTestMode0
          // 
-         this.rdEventTestMode0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdEventTestMode0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdEventTestMode0.LabelUsage = ((SELBERO.BaseUI.enumSDKLabelUsage)(-1));
          this.rdEventTestMode0.Location = new System.Drawing.Point(28, 4);
          this.rdEventTestMode0.Name = "rdEventTestMode0";
@@ -391,7 +391,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // rdEventTestMode1
          // 
          this.rdEventTestMode1.CheckValue = 1;
-         this.rdEventTestMode1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdEventTestMode1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdEventTestMode1.LabelUsage = ((SELBERO.BaseUI.enumSDKLabelUsage)(-1));
          this.rdEventTestMode1.Location = new System.Drawing.Point(96, 4);
          this.rdEventTestMode1.Name = "rdEventTestMode1";
@@ -408,7 +408,7 @@ namespace SELBERO.PF.LGM.UI.Display
          this.lblCEventTestMode.TabIndex = 132;
          this.lblCEventTestMode.Text = "#EventTestMode#";
          this.lblCEventTestMode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-         this.lblCEventTestMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.lblCEventTestMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // panel5
          // 
@@ -422,7 +422,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // 
          // rdEventOvertemperature0
          // 
-         this.rdEventOvertemperature0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdEventOvertemperature0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdEventOvertemperature0.LabelUsage = ((SELBERO.BaseUI.enumSDKLabelUsage)(-1));
          this.rdEventOvertemperature0.Location = new System.Drawing.Point(28, 4);
          this.rdEventOvertemperature0.Name = "rdEventOvertemperature0";
@@ -432,7 +432,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // rdEventOvertemperature1
          // 
          this.rdEventOvertemperature1.CheckValue = 1;
-         this.rdEventOvertemperature1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdEventOvertemperature1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdEventOvertemperature1.LabelUsage = ((SELBERO.BaseUI.enumSDKLabelUsage)(-1));
          this.rdEventOvertemperature1.Location = new System.Drawing.Point(96, 4);
          this.rdEventOvertemperature1.Name = "rdEventOvertemperature1";
@@ -449,7 +449,7 @@ namespace SELBERO.PF.LGM.UI.Display
          this.lblCEventOvertemperature.Text = "#EventOvertemperature#";
          this.lblCEventOvertemperature.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
          this.lblCEventOvertemperature.Visible = false;
-         this.lblCEventOvertemperature.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.lblCEventOvertemperature.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // panel6
          // 
@@ -463,7 +463,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // rdLocalControl1
          // 
          this.rdLocalControl1.CheckValue = 1;
-         this.rdLocalControl1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdLocalControl1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdLocalControl1.Location = new System.Drawing.Point(0, 28);
          this.rdLocalControl1.Name = "rdLocalControl1";
          this.rdLocalControl1.Size = new System.Drawing.Size(164, 20);
@@ -473,7 +473,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // 
          // rdLocalControl0
          // 
-         this.rdLocalControl0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdLocalControl0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdLocalControl0.Location = new System.Drawing.Point(0, 4);
          this.rdLocalControl0.Name = "rdLocalControl0";
          this.rdLocalControl0.Size = new System.Drawing.Size(164, 20);
@@ -490,7 +490,7 @@ namespace SELBERO.PF.LGM.UI.Display
          this.lblCLocalControl.TabIndex = 136;
          this.lblCLocalControl.Text = "#LocalControl#";
          this.lblCLocalControl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-         this.lblCLocalControl.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.lblCLocalControl.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // panel7
          // 
@@ -505,7 +505,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // rdOutputType2
          // 
          this.rdOutputType2.CheckValue = 2;
-         this.rdOutputType2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdOutputType2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdOutputType2.Location = new System.Drawing.Point(0, 52);
          this.rdOutputType2.Name = "rdOutputType2";
          this.rdOutputType2.Size = new System.Drawing.Size(164, 20);
@@ -516,7 +516,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // rdOutputType1
          // 
          this.rdOutputType1.CheckValue = 1;
-         this.rdOutputType1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdOutputType1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdOutputType1.Location = new System.Drawing.Point(0, 28);
          this.rdOutputType1.Name = "rdOutputType1";
          this.rdOutputType1.Size = new System.Drawing.Size(164, 20);
@@ -526,7 +526,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // 
          // rdOutputType0
          // 
-         this.rdOutputType0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ATTRIBUTE;
+         this.rdOutputType0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
          this.rdOutputType0.Location = new System.Drawing.Point(0, 4);
          this.rdOutputType0.Name = "rdOutputType0";
          this.rdOutputType0.Size = new System.Drawing.Size(164, 20);
@@ -543,13 +543,13 @@ namespace SELBERO.PF.LGM.UI.Display
          this.lblCOutputType.TabIndex = 138;
          this.lblCOutputType.Text = "#OutputType#";
          this.lblCOutputType.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-         this.lblCOutputType.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.HANDLED;
+         this.lblCOutputType.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
          // 
          // ctrlLocalControl
          //         
          this.ctrlLocalControl.AccessType = ((SDKTYPELIBLib.enumSDKAccessType)(1));
          this.ctrlLocalControl.AutoWrite = true;
-         this.ctrlLocalControl.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.NO_USAGE;
+         this.ctrlLocalControl.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
          this.ctrlLocalControl.Location = new System.Drawing.Point(272, 228);
          this.ctrlLocalControl.Name = "ctrlLocalControl";
          this.ctrlLocalControl.Scope = "GLOBAL";
@@ -564,7 +564,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // 
          this.ctrlOutputType.AccessType = ((SDKTYPELIBLib.enumSDKAccessType)(1));
          this.ctrlOutputType.AutoWrite = true;
-         this.ctrlOutputType.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.NO_USAGE;
+         this.ctrlOutputType.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
          this.ctrlOutputType.Location = new System.Drawing.Point(272, 312);
          this.ctrlOutputType.Name = "ctrlOutputType";
          this.ctrlOutputType.Scope = "GLOBAL";

@@ -187,7 +187,7 @@ namespace SELBERO.PF.LGM.UI.Display {
 			// The current-mode label shows the same variable as the radio buttons. It is read-only
 			// so it reflects the device value rather than the pending selection.
 			this.lblCurrentMode.VariableName = VAR.VarObjectIdentificationMode.ToString();
-			this.lblCurrentMode.AccessType = enumSDKAccessType.enumSDKReadOnly;
+			this.lblCurrentMode.AccessType = enumSDKAccessType.SDKAccessRead;
 			
 			// Both grids edit the same detection-reference variable. The designer gives the left
 			// one Value 0 and the right one Value 1, so each stands for one of the two choices.
@@ -311,14 +311,14 @@ namespace SELBERO.PF.LGM.UI.Display {
                                                                                         this.txtObjectPosition2,
                                                                                         this.lblCUnitObjectPosition2});
       this.frameObjectParameter.FlatStyle = System.Windows.Forms.FlatStyle.System;
-      this.frameObjectParameter.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeBackground;
+      this.frameObjectParameter.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
       this.frameObjectParameter.Location = new System.Drawing.Point(556, 36);
       this.frameObjectParameter.Name = "frameObjectParameter";
       this.frameObjectParameter.Size = new System.Drawing.Size(256, 96);
       this.frameObjectParameter.TabIndex = 0;
       this.frameObjectParameter.TabStop = false;
       this.frameObjectParameter.Text = "#ObjectParameter#";
-      this.frameObjectParameter.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.frameObjectParameter.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // lblCObjectTolerance
       //
@@ -329,7 +329,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.lblCObjectTolerance.TabIndex = 47;
       this.lblCObjectTolerance.Text = "#Tolerance#";
       this.lblCObjectTolerance.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.lblCObjectTolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCObjectTolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // txtObjectTolerance
       //
@@ -344,14 +344,14 @@ namespace SELBERO.PF.LGM.UI.Display {
       // lblUnitObjectTolerance
       //
       this.lblUnitObjectTolerance.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
-      this.lblUnitObjectTolerance.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeBorders;
+      this.lblUnitObjectTolerance.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
       this.lblUnitObjectTolerance.Location = new System.Drawing.Point(208, 68);
       this.lblUnitObjectTolerance.Name = "lblUnitObjectTolerance";
       this.lblUnitObjectTolerance.Size = new System.Drawing.Size(40, 20);
       this.lblUnitObjectTolerance.TabIndex = 46;
       this.lblUnitObjectTolerance.Text = "#mm#";
       this.lblUnitObjectTolerance.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.lblUnitObjectTolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblUnitObjectTolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // lblCObjectPosition1
       //
@@ -362,7 +362,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.lblCObjectPosition1.TabIndex = 44;
       this.lblCObjectPosition1.Text = "#Position1#";
       this.lblCObjectPosition1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.lblCObjectPosition1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCObjectPosition1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // txtObjectPosition1
       //
@@ -377,14 +377,14 @@ namespace SELBERO.PF.LGM.UI.Display {
       // lblCUnitObjectPosition1
       //
       this.lblCUnitObjectPosition1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
-      this.lblCUnitObjectPosition1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeBorders;
+      this.lblCUnitObjectPosition1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
       this.lblCUnitObjectPosition1.Location = new System.Drawing.Point(208, 20);
       this.lblCUnitObjectPosition1.Name = "lblCUnitObjectPosition1";
       this.lblCUnitObjectPosition1.Size = new System.Drawing.Size(40, 20);
       this.lblCUnitObjectPosition1.TabIndex = 43;
       this.lblCUnitObjectPosition1.Text = "#mm#";
       this.lblCUnitObjectPosition1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.lblCUnitObjectPosition1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCUnitObjectPosition1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // lblCObjectPosition2
       //
@@ -395,7 +395,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.lblCObjectPosition2.TabIndex = 41;
       this.lblCObjectPosition2.Text = "#Position2#";
       this.lblCObjectPosition2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.lblCObjectPosition2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCObjectPosition2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // txtObjectPosition2
       //
@@ -410,14 +410,14 @@ namespace SELBERO.PF.LGM.UI.Display {
       // lblCUnitObjectPosition2
       //
       this.lblCUnitObjectPosition2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
-      this.lblCUnitObjectPosition2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeBorders;
+      this.lblCUnitObjectPosition2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
       this.lblCUnitObjectPosition2.Location = new System.Drawing.Point(208, 44);
       this.lblCUnitObjectPosition2.Name = "lblCUnitObjectPosition2";
       this.lblCUnitObjectPosition2.Size = new System.Drawing.Size(40, 20);
       this.lblCUnitObjectPosition2.TabIndex = 40;
       this.lblCUnitObjectPosition2.Text = "#mm#";
       this.lblCUnitObjectPosition2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.lblCUnitObjectPosition2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCUnitObjectPosition2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // frameTeachIn
       //
@@ -428,26 +428,26 @@ namespace SELBERO.PF.LGM.UI.Display {
                                                                                 this.btTeachInLocalTI,
                                                                                 this.btTeachInLocalTIActive});
       this.frameTeachIn.FlatStyle = System.Windows.Forms.FlatStyle.System;
-      this.frameTeachIn.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeBackground;
+      this.frameTeachIn.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
       this.frameTeachIn.Location = new System.Drawing.Point(556, 328);
       this.frameTeachIn.Name = "frameTeachIn";
       this.frameTeachIn.Size = new System.Drawing.Size(256, 84);
       this.frameTeachIn.TabIndex = 2;
       this.frameTeachIn.TabStop = false;
       this.frameTeachIn.Text = "#TeachIn#";
-      this.frameTeachIn.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.frameTeachIn.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // lblTeachInStatus
       //
-      this.lblTeachInStatus.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKReadOnly;
+      this.lblTeachInStatus.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
       this.lblTeachInStatus.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-      this.lblTeachInStatus.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeForegroundColor;
+      this.lblTeachInStatus.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
       this.lblTeachInStatus.Location = new System.Drawing.Point(124, 52);
       this.lblTeachInStatus.Name = "lblTeachInStatus";
       this.lblTeachInStatus.Size = new System.Drawing.Size(124, 20);
       this.lblTeachInStatus.TabIndex = 49;
       this.lblTeachInStatus.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-      this.lblTeachInStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblTeachInStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // lblCTeachInStatus
       //
@@ -458,7 +458,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.lblCTeachInStatus.TabIndex = 48;
       this.lblCTeachInStatus.Text = "#TeachInStatus#";
       this.lblCTeachInStatus.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.lblCTeachInStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCTeachInStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // btTeachInObjectTI
       //
@@ -515,14 +515,14 @@ namespace SELBERO.PF.LGM.UI.Display {
                                                                                      this.txtGapPosition2,
                                                                                      this.lblCUnitGapPosition2});
       this.frameGapParameter.FlatStyle = System.Windows.Forms.FlatStyle.System;
-      this.frameGapParameter.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeBackground;
+      this.frameGapParameter.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
       this.frameGapParameter.Location = new System.Drawing.Point(556, 180);
       this.frameGapParameter.Name = "frameGapParameter";
       this.frameGapParameter.Size = new System.Drawing.Size(256, 120);
       this.frameGapParameter.TabIndex = 1;
       this.frameGapParameter.TabStop = false;
       this.frameGapParameter.Text = "#GapParameter#";
-      this.frameGapParameter.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.frameGapParameter.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // lblCGapCoverage
       //
@@ -533,7 +533,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.lblCGapCoverage.TabIndex = 50;
       this.lblCGapCoverage.Text = "#Coverage#";
       this.lblCGapCoverage.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.lblCGapCoverage.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCGapCoverage.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // txtGapCoverage
       //
@@ -548,14 +548,14 @@ namespace SELBERO.PF.LGM.UI.Display {
       // lblCUnitGapCoverage
       //
       this.lblCUnitGapCoverage.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
-      this.lblCUnitGapCoverage.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeBorders;
+      this.lblCUnitGapCoverage.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
       this.lblCUnitGapCoverage.Location = new System.Drawing.Point(208, 92);
       this.lblCUnitGapCoverage.Name = "lblCUnitGapCoverage";
       this.lblCUnitGapCoverage.Size = new System.Drawing.Size(40, 20);
       this.lblCUnitGapCoverage.TabIndex = 49;
       this.lblCUnitGapCoverage.Text = "#%#";
       this.lblCUnitGapCoverage.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.lblCUnitGapCoverage.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCUnitGapCoverage.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // lblCGapTolerance
       //
@@ -566,7 +566,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.lblCGapTolerance.TabIndex = 47;
       this.lblCGapTolerance.Text = "#Tolerance#";
       this.lblCGapTolerance.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.lblCGapTolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCGapTolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // txtGapTolerance
       //
@@ -581,14 +581,14 @@ namespace SELBERO.PF.LGM.UI.Display {
       // lblUnitGapTolerance
       //
       this.lblUnitGapTolerance.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
-      this.lblUnitGapTolerance.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeBorders;
+      this.lblUnitGapTolerance.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
       this.lblUnitGapTolerance.Location = new System.Drawing.Point(208, 68);
       this.lblUnitGapTolerance.Name = "lblUnitGapTolerance";
       this.lblUnitGapTolerance.Size = new System.Drawing.Size(40, 20);
       this.lblUnitGapTolerance.TabIndex = 46;
       this.lblUnitGapTolerance.Text = "#mm#";
       this.lblUnitGapTolerance.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.lblUnitGapTolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblUnitGapTolerance.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // lblCGapPosition1
       //
@@ -599,7 +599,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.lblCGapPosition1.TabIndex = 44;
       this.lblCGapPosition1.Text = "#Position1#";
       this.lblCGapPosition1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.lblCGapPosition1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCGapPosition1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // txtGapPosition1
       //
@@ -614,14 +614,14 @@ namespace SELBERO.PF.LGM.UI.Display {
       // lblCUnitGapPosition1
       //
       this.lblCUnitGapPosition1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
-      this.lblCUnitGapPosition1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeBorders;
+      this.lblCUnitGapPosition1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
       this.lblCUnitGapPosition1.Location = new System.Drawing.Point(208, 20);
       this.lblCUnitGapPosition1.Name = "lblCUnitGapPosition1";
       this.lblCUnitGapPosition1.Size = new System.Drawing.Size(40, 20);
       this.lblCUnitGapPosition1.TabIndex = 43;
       this.lblCUnitGapPosition1.Text = "#mm#";
       this.lblCUnitGapPosition1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.lblCUnitGapPosition1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCUnitGapPosition1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // lblCGapPosition2
       //
@@ -632,7 +632,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.lblCGapPosition2.TabIndex = 41;
       this.lblCGapPosition2.Text = "#Position2#";
       this.lblCGapPosition2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.lblCGapPosition2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCGapPosition2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // txtGapPosition2
       //
@@ -647,14 +647,14 @@ namespace SELBERO.PF.LGM.UI.Display {
       // lblCUnitGapPosition2
       //
       this.lblCUnitGapPosition2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
-      this.lblCUnitGapPosition2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeBorders;
+      this.lblCUnitGapPosition2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
       this.lblCUnitGapPosition2.Location = new System.Drawing.Point(208, 44);
       this.lblCUnitGapPosition2.Name = "lblCUnitGapPosition2";
       this.lblCUnitGapPosition2.Size = new System.Drawing.Size(40, 20);
       this.lblCUnitGapPosition2.TabIndex = 40;
       this.lblCUnitGapPosition2.Text = "#mm#";
       this.lblCUnitGapPosition2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.lblCUnitGapPosition2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCUnitGapPosition2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // pnlObjectIdentification
       //
@@ -675,8 +675,8 @@ namespace SELBERO.PF.LGM.UI.Display {
       //
       this.rdFunction0.Appearance = System.Windows.Forms.Appearance.Button;
       this.rdFunction0.BackColor = System.Drawing.Color.Gainsboro;
-      this.rdFunction0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeForegroundColor;
-      this.rdFunction0.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.labelUsageIndependent;
+      this.rdFunction0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
+      this.rdFunction0.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
       this.rdFunction0.Location = new System.Drawing.Point(124, 76);
       this.rdFunction0.Name = "rdFunction0";
       this.rdFunction0.PressedBackColor = System.Drawing.Color.FromArgb(((System.Byte) (0)), ((System.Byte) (165)), ((System.Byte) (135)));
@@ -692,8 +692,8 @@ namespace SELBERO.PF.LGM.UI.Display {
       //
       this.rdFunction1.Appearance = System.Windows.Forms.Appearance.Button;
       this.rdFunction1.BackColor = System.Drawing.Color.Gainsboro;
-      this.rdFunction1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeForegroundColor;
-      this.rdFunction1.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.labelUsageIndependent;
+      this.rdFunction1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
+      this.rdFunction1.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
       this.rdFunction1.Location = new System.Drawing.Point(188, 108);
       this.rdFunction1.Name = "rdFunction1";
       this.rdFunction1.PressedBackColor = System.Drawing.Color.FromArgb(((System.Byte) (0)), ((System.Byte) (165)), ((System.Byte) (135)));
@@ -709,8 +709,8 @@ namespace SELBERO.PF.LGM.UI.Display {
       //
       this.rdFunction2.Appearance = System.Windows.Forms.Appearance.Button;
       this.rdFunction2.BackColor = System.Drawing.Color.Gainsboro;
-      this.rdFunction2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeForegroundColor;
-      this.rdFunction2.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.labelUsageIndependent;
+      this.rdFunction2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
+      this.rdFunction2.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
       this.rdFunction2.Location = new System.Drawing.Point(244, 76);
       this.rdFunction2.Name = "rdFunction2";
       this.rdFunction2.PressedBackColor = System.Drawing.Color.FromArgb(((System.Byte) (0)), ((System.Byte) (165)), ((System.Byte) (135)));
@@ -726,8 +726,8 @@ namespace SELBERO.PF.LGM.UI.Display {
       //
       this.rdFunction3.Appearance = System.Windows.Forms.Appearance.Button;
       this.rdFunction3.BackColor = System.Drawing.Color.Gainsboro;
-      this.rdFunction3.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeForegroundColor;
-      this.rdFunction3.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.labelUsageIndependent;
+      this.rdFunction3.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
+      this.rdFunction3.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
       this.rdFunction3.Location = new System.Drawing.Point(308, 108);
       this.rdFunction3.Name = "rdFunction3";
       this.rdFunction3.PressedBackColor = System.Drawing.Color.FromArgb(((System.Byte) (0)), ((System.Byte) (165)), ((System.Byte) (135)));
@@ -743,8 +743,8 @@ namespace SELBERO.PF.LGM.UI.Display {
       //
       this.rdFunction4.Appearance = System.Windows.Forms.Appearance.Button;
       this.rdFunction4.BackColor = System.Drawing.Color.Gainsboro;
-      this.rdFunction4.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeForegroundColor;
-      this.rdFunction4.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.labelUsageIndependent;
+      this.rdFunction4.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
+      this.rdFunction4.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
       this.rdFunction4.Location = new System.Drawing.Point(360, 76);
       this.rdFunction4.Name = "rdFunction4";
       this.rdFunction4.PressedBackColor = System.Drawing.Color.FromArgb(((System.Byte) (0)), ((System.Byte) (165)), ((System.Byte) (135)));
@@ -760,8 +760,8 @@ namespace SELBERO.PF.LGM.UI.Display {
       //
       this.rdFunction5.Appearance = System.Windows.Forms.Appearance.Button;
       this.rdFunction5.BackColor = System.Drawing.Color.Gainsboro;
-      this.rdFunction5.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeForegroundColor;
-      this.rdFunction5.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.labelUsageIndependent;
+      this.rdFunction5.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
+      this.rdFunction5.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
       this.rdFunction5.Location = new System.Drawing.Point(424, 108);
       this.rdFunction5.Name = "rdFunction5";
       this.rdFunction5.PressedBackColor = System.Drawing.Color.FromArgb(((System.Byte) (0)), ((System.Byte) (165)), ((System.Byte) (135)));
@@ -804,20 +804,20 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.lblCCurrentMode.TabIndex = 91;
       this.lblCCurrentMode.Text = "#CurrentMode#";
       this.lblCCurrentMode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.lblCCurrentMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCCurrentMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // lblCurrentMode
       //
       this.lblCurrentMode.BackColor = System.Drawing.Color.Gainsboro;
       this.lblCurrentMode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
-      this.lblCurrentMode.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeForegroundColor;
+      this.lblCurrentMode.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
       this.lblCurrentMode.Location = new System.Drawing.Point(184, 4);
       this.lblCurrentMode.Name = "lblCurrentMode";
       this.lblCurrentMode.Size = new System.Drawing.Size(216, 20);
       this.lblCurrentMode.TabIndex = 96;
       this.lblCurrentMode.Text = "#CurrentMode#";
       this.lblCurrentMode.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-      this.lblCurrentMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCurrentMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // lblHeadlineObjectIdentification
       //
@@ -830,7 +830,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.lblHeadlineObjectIdentification.TabIndex = 109;
       this.lblHeadlineObjectIdentification.Text = "#Blanking Field 2#";
       this.lblHeadlineObjectIdentification.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-      this.lblHeadlineObjectIdentification.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblHeadlineObjectIdentification.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // frameConfiguration
       //
@@ -841,14 +841,14 @@ namespace SELBERO.PF.LGM.UI.Display {
                                                                                      this.lblCSwitchingSignalPolarity,
                                                                                      this.lblCSwitchingSignalOffDelay});
       this.frameConfiguration.FlatStyle = System.Windows.Forms.FlatStyle.System;
-      this.frameConfiguration.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeBackground;
+      this.frameConfiguration.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
       this.frameConfiguration.Location = new System.Drawing.Point(556, 440);
       this.frameConfiguration.Name = "frameConfiguration";
       this.frameConfiguration.Size = new System.Drawing.Size(256, 72);
       this.frameConfiguration.TabIndex = 3;
       this.frameConfiguration.TabStop = false;
       this.frameConfiguration.Text = "#Configuration#";
-      this.frameConfiguration.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.frameConfiguration.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // cmbSwitchingSignalPolarity
       //
@@ -863,14 +863,14 @@ namespace SELBERO.PF.LGM.UI.Display {
       // lblUnitSwitchingSignalOffDelay
       //
       this.lblUnitSwitchingSignalOffDelay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
-      this.lblUnitSwitchingSignalOffDelay.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.labelBaseLabelTypeBorders;
+      this.lblUnitSwitchingSignalOffDelay.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
       this.lblUnitSwitchingSignalOffDelay.Location = new System.Drawing.Point(208, 44);
       this.lblUnitSwitchingSignalOffDelay.Name = "lblUnitSwitchingSignalOffDelay";
       this.lblUnitSwitchingSignalOffDelay.Size = new System.Drawing.Size(40, 20);
       this.lblUnitSwitchingSignalOffDelay.TabIndex = 100;
       this.lblUnitSwitchingSignalOffDelay.Text = "#ms#";
       this.lblUnitSwitchingSignalOffDelay.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.lblUnitSwitchingSignalOffDelay.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblUnitSwitchingSignalOffDelay.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // txtSwitchingSignalOffDelay
       //
@@ -892,7 +892,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.lblCSwitchingSignalPolarity.TabIndex = 98;
       this.lblCSwitchingSignalPolarity.Text = "#SwitchingSignalPolarity#";
       this.lblCSwitchingSignalPolarity.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.lblCSwitchingSignalPolarity.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCSwitchingSignalPolarity.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // lblCSwitchingSignalOffDelay
       //
@@ -903,14 +903,14 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.lblCSwitchingSignalOffDelay.TabIndex = 99;
       this.lblCSwitchingSignalOffDelay.Text = "#SwitchingSignalOffDelay#";
       this.lblCSwitchingSignalOffDelay.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.lblCSwitchingSignalOffDelay.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.writeValueModeInactiveTrueFalse;
+      this.lblCSwitchingSignalOffDelay.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
       //
       // ctrlLightGridLeft
       //
       this.ctrlLightGridLeft.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKReadWrite;
       this.ctrlLightGridLeft.AutoWrite = true;
       this.ctrlLightGridLeft.BackColor = System.Drawing.Color.White;
-      this.ctrlLightGridLeft.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.labelUsageGlobal;
+      this.ctrlLightGridLeft.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
       this.ctrlLightGridLeft.Location = new System.Drawing.Point(40, 92);
       this.ctrlLightGridLeft.Name = "ctrlLightGridLeft";
       this.ctrlLightGridLeft.PositionLeft = true;
@@ -927,7 +927,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.ctrlLightGridRight.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKReadWrite;
       this.ctrlLightGridRight.AutoWrite = true;
       this.ctrlLightGridRight.BackColor = System.Drawing.Color.White;
-      this.ctrlLightGridRight.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.labelUsageGlobal;
+      this.ctrlLightGridRight.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
       this.ctrlLightGridRight.Location = new System.Drawing.Point(488, 92);
       this.ctrlLightGridRight.Name = "ctrlLightGridRight";
       this.ctrlLightGridRight.PositionLeft = false;

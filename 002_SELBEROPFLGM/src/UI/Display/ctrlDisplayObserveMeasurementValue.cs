@@ -93,15 +93,15 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             // lblSynchronizationStatus
             // 
-            this.lblSynchronizationStatus.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_READ;
+            this.lblSynchronizationStatus.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.lblSynchronizationStatus.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblSynchronizationStatus.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ValueColorLimits;
+            this.lblSynchronizationStatus.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblSynchronizationStatus.Location = new System.Drawing.Point(602, 151);
             this.lblSynchronizationStatus.Name = "lblSynchronizationStatus";
             this.lblSynchronizationStatus.Size = new System.Drawing.Size(180, 20);
             this.lblSynchronizationStatus.TabIndex = 160;
             this.lblSynchronizationStatus.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblSynchronizationStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Default;
+            this.lblSynchronizationStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCSynchronizationStatus
             // 
@@ -112,19 +112,19 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCSynchronizationStatus.TabIndex = 159;
             this.lblCSynchronizationStatus.Text = "#SynchronizationStatus#";
             this.lblCSynchronizationStatus.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCSynchronizationStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Default;
+            this.lblCSynchronizationStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblStabilityControl
             // 
-            this.lblStabilityControl.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_READ;
+            this.lblStabilityControl.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.lblStabilityControl.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblStabilityControl.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ValueColorLimits;
+            this.lblStabilityControl.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblStabilityControl.Location = new System.Drawing.Point(602, 96);
             this.lblStabilityControl.Name = "lblStabilityControl";
             this.lblStabilityControl.Size = new System.Drawing.Size(180, 20);
             this.lblStabilityControl.TabIndex = 158;
             this.lblStabilityControl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblStabilityControl.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Default;
+            this.lblStabilityControl.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCStabilityControl
             // 
@@ -135,7 +135,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCStabilityControl.TabIndex = 157;
             this.lblCStabilityControl.Text = "#StabilityControl#";
             this.lblCStabilityControl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCStabilityControl.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Default;
+            this.lblCStabilityControl.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCMeasurement
             // 
@@ -147,7 +147,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCMeasurement.TabIndex = 164;
             this.lblCMeasurement.Text = "#Measurement#";
             this.lblCMeasurement.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblCMeasurement.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Default;
+            this.lblCMeasurement.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCCurrentObject
             // 
@@ -159,36 +159,36 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCCurrentObject.TabIndex = 165;
             this.lblCCurrentObject.Text = "#CurrentObject#";
             this.lblCCurrentObject.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblCCurrentObject.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Default;
+            this.lblCCurrentObject.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             this.lblCCurrentObject.Click += new System.EventHandler(this.lblCCurrentObject_Click);
             // 
             // lblCCurrentMode
             // 
-            this.lblCCurrentMode.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_READ;
+            this.lblCCurrentMode.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.lblCCurrentMode.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             this.lblCCurrentMode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCCurrentMode.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ValueColorLimits;
+            this.lblCCurrentMode.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblCCurrentMode.Location = new System.Drawing.Point(90, 388);
             this.lblCCurrentMode.Name = "lblCCurrentMode";
             this.lblCCurrentMode.Size = new System.Drawing.Size(216, 20);
             this.lblCCurrentMode.TabIndex = 167;
             this.lblCCurrentMode.Text = "#CurrentMode#";
             this.lblCCurrentMode.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblCCurrentMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Default;
+            this.lblCCurrentMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMeasurementValue
             // 
-            this.lblMeasurementValue.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_READ;
+            this.lblMeasurementValue.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.lblMeasurementValue.BackColor = System.Drawing.Color.White;
             this.lblMeasurementValue.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblMeasurementValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblMeasurementValue.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.ValueLimits;
+            this.lblMeasurementValue.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblMeasurementValue.Location = new System.Drawing.Point(318, 425);
             this.lblMeasurementValue.Name = "lblMeasurementValue";
             this.lblMeasurementValue.Size = new System.Drawing.Size(156, 26);
             this.lblMeasurementValue.TabIndex = 170;
             this.lblMeasurementValue.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblMeasurementValue.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Default;
+            this.lblMeasurementValue.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCMeasurementValue
             // 
@@ -200,21 +200,21 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCMeasurementValue.TabIndex = 169;
             this.lblCMeasurementValue.Text = "#MeasurementValue#";
             this.lblCMeasurementValue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCMeasurementValue.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Default;
+            this.lblCMeasurementValue.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMeasurementValueUnit
             // 
-            this.lblMeasurementValueUnit.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_READ;
+            this.lblMeasurementValueUnit.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.lblMeasurementValueUnit.BackColor = System.Drawing.Color.White;
             this.lblMeasurementValueUnit.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblMeasurementValueUnit.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
+            this.lblMeasurementValueUnit.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Unit;
             this.lblMeasurementValueUnit.Location = new System.Drawing.Point(480, 428);
             this.lblMeasurementValueUnit.Name = "lblMeasurementValueUnit";
             this.lblMeasurementValueUnit.Size = new System.Drawing.Size(52, 20);
             this.lblMeasurementValueUnit.TabIndex = 168;
             this.lblMeasurementValueUnit.Text = "#Unit#";
             this.lblMeasurementValueUnit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblMeasurementValueUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Default;
+            this.lblMeasurementValueUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCStatusInformation
             // 
@@ -225,14 +225,14 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCStatusInformation.TabIndex = 171;
             this.lblCStatusInformation.Text = "#StabilityControl#";
             this.lblCStatusInformation.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCStatusInformation.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Default;
+            this.lblCStatusInformation.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // ctrlLightGridRight
             // 
-            this.ctrlLightGridRight.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_WRITE;
+            this.ctrlLightGridRight.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKwriteonly;
             this.ctrlLightGridRight.AutoWrite = true;
             this.ctrlLightGridRight.BackColor = System.Drawing.Color.White;
-            this.ctrlLightGridRight.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.enumSDKLabelUsage_VariableText;
+            this.ctrlLightGridRight.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlLightGridRight.Location = new System.Drawing.Point(538, 54);
             this.ctrlLightGridRight.Name = "ctrlLightGridRight";
             this.ctrlLightGridRight.PositionLeft = false;
@@ -246,10 +246,10 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             // ctrlLightGridLeft
             // 
-            this.ctrlLightGridLeft.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_WRITE;
+            this.ctrlLightGridLeft.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKwriteonly;
             this.ctrlLightGridLeft.AutoWrite = true;
             this.ctrlLightGridLeft.BackColor = System.Drawing.Color.White;
-            this.ctrlLightGridLeft.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.enumSDKLabelUsage_VariableText;
+            this.ctrlLightGridLeft.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlLightGridLeft.Location = new System.Drawing.Point(32, 54);
             this.ctrlLightGridLeft.Name = "ctrlLightGridLeft";
             this.ctrlLightGridLeft.PositionLeft = true;
@@ -263,10 +263,10 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             // ctrlMeasurementMode
             // 
-            this.ctrlMeasurementMode.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_READ;
+            this.ctrlMeasurementMode.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.ctrlMeasurementMode.AutoWrite = true;
             this.ctrlMeasurementMode.BackColor = System.Drawing.Color.White;
-            this.ctrlMeasurementMode.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.enumSDKLabelUsage_VariableText;
+            this.ctrlMeasurementMode.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlMeasurementMode.Location = new System.Drawing.Point(8, 8);
             this.ctrlMeasurementMode.Name = "ctrlMeasurementMode";
             this.ctrlMeasurementMode.Scope = "GLOBAL";

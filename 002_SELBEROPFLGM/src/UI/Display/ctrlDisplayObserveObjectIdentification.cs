@@ -104,15 +104,15 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             // lblSynchronizationStatus
             // 
-            this.lblSynchronizationStatus.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_Read;
+            this.lblSynchronizationStatus.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.lblSynchronizationStatus.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblSynchronizationStatus.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.enumBaseLabelType_Text;
+            this.lblSynchronizationStatus.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblSynchronizationStatus.Location = new System.Drawing.Point(602, 151);
             this.lblSynchronizationStatus.Name = "lblSynchronizationStatus";
             this.lblSynchronizationStatus.Size = new System.Drawing.Size(180, 20);
             this.lblSynchronizationStatus.TabIndex = 160;
             this.lblSynchronizationStatus.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblSynchronizationStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Text;
+            this.lblSynchronizationStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCSynchronizationStatus
             // 
@@ -123,20 +123,20 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCSynchronizationStatus.TabIndex = 159;
             this.lblCSynchronizationStatus.Text = "#SynchronizationStatus#";
             this.lblCSynchronizationStatus.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCSynchronizationStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Text;
+            this.lblCSynchronizationStatus.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblSwitchingSignal
             // 
-            this.lblSwitchingSignal.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_Read;
+            this.lblSwitchingSignal.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.lblSwitchingSignal.BackColor = System.Drawing.Color.White;
             this.lblSwitchingSignal.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblSwitchingSignal.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.enumBaseLabelType_Text;
+            this.lblSwitchingSignal.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblSwitchingSignal.Location = new System.Drawing.Point(318, 414);
             this.lblSwitchingSignal.Name = "lblSwitchingSignal";
             this.lblSwitchingSignal.Size = new System.Drawing.Size(101, 20);
             this.lblSwitchingSignal.TabIndex = 140;
             this.lblSwitchingSignal.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblSwitchingSignal.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Text;
+            this.lblSwitchingSignal.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCSwitchingSignal
             // 
@@ -148,19 +148,19 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCSwitchingSignal.TabIndex = 139;
             this.lblCSwitchingSignal.Text = "#SwitchingSignal#";
             this.lblCSwitchingSignal.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCSwitchingSignal.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Text;
+            this.lblCSwitchingSignal.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblStabilityControl
             // 
-            this.lblStabilityControl.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_Read;
+            this.lblStabilityControl.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.lblStabilityControl.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblStabilityControl.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.enumBaseLabelType_Text;
+            this.lblStabilityControl.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblStabilityControl.Location = new System.Drawing.Point(602, 96);
             this.lblStabilityControl.Name = "lblStabilityControl";
             this.lblStabilityControl.Size = new System.Drawing.Size(180, 20);
             this.lblStabilityControl.TabIndex = 158;
             this.lblStabilityControl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblStabilityControl.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Text;
+            this.lblStabilityControl.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCStabilityControl
             // 
@@ -171,7 +171,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCStabilityControl.TabIndex = 157;
             this.lblCStabilityControl.Text = "#StabilityControl#";
             this.lblCStabilityControl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCStabilityControl.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Text;
+            this.lblCStabilityControl.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCObjectIdentification
             // 
@@ -183,7 +183,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCObjectIdentification.TabIndex = 164;
             this.lblCObjectIdentification.Text = "#ObjectIdentification#";
             this.lblCObjectIdentification.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblCObjectIdentification.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Text;
+            this.lblCObjectIdentification.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCStatusInformation
             // 
@@ -194,14 +194,14 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCStatusInformation.TabIndex = 171;
             this.lblCStatusInformation.Text = "#StabilityControl#";
             this.lblCStatusInformation.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblCStatusInformation.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Text;
+            this.lblCStatusInformation.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // ctrlLightGridRight
             // 
-            this.ctrlLightGridRight.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_Write;
+            this.ctrlLightGridRight.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKwriteonly;
             this.ctrlLightGridRight.AutoWrite = true;
             this.ctrlLightGridRight.BackColor = System.Drawing.Color.White;
-            this.ctrlLightGridRight.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.enumSDKLabelUsage_Measure;
+            this.ctrlLightGridRight.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlLightGridRight.Location = new System.Drawing.Point(538, 54);
             this.ctrlLightGridRight.Name = "ctrlLightGridRight";
             this.ctrlLightGridRight.PositionLeft = false;
@@ -215,10 +215,10 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             // ctrlLightGridLeft
             // 
-            this.ctrlLightGridLeft.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_Write;
+            this.ctrlLightGridLeft.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKwriteonly;
             this.ctrlLightGridLeft.AutoWrite = true;
             this.ctrlLightGridLeft.BackColor = System.Drawing.Color.White;
-            this.ctrlLightGridLeft.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.enumSDKLabelUsage_Measure;
+            this.ctrlLightGridLeft.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlLightGridLeft.Location = new System.Drawing.Point(32, 54);
             this.ctrlLightGridLeft.Name = "ctrlLightGridLeft";
             this.ctrlLightGridLeft.PositionLeft = true;
@@ -232,10 +232,10 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             // ctrlMeasurementObject
             // 
-            this.ctrlMeasurementObject.AccessType = SDKTYPELIBLib.enumSDKAccessType.enumSDKAccessType_Read;
+            this.ctrlMeasurementObject.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
             this.ctrlMeasurementObject.AutoWrite = true;
             this.ctrlMeasurementObject.BackColor = System.Drawing.Color.White;
-            this.ctrlMeasurementObject.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.enumSDKLabelUsage_Measure;
+            this.ctrlMeasurementObject.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
             this.ctrlMeasurementObject.Location = new System.Drawing.Point(8, 8);
             this.ctrlMeasurementObject.Name = "ctrlMeasurementObject";
             this.ctrlMeasurementObject.Scope = "GLOBAL";

@@ -150,13 +150,13 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.groupSep1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
 			this.groupSep1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.groupSep1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Standard;
+			this.groupSep1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
 			this.groupSep1.Location = new System.Drawing.Point(8, 176);
 			this.groupSep1.Name = "groupSep1";
 			this.groupSep1.Size = new System.Drawing.Size(500, 4);
 			this.groupSep1.TabIndex = 16;
 			this.groupSep1.TabStop = false;
-			this.groupSep1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.groupSep1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// lblMenuSignalAcquisition
 			// 
@@ -166,20 +166,20 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.lblMenuSignalAcquisition.Size = new System.Drawing.Size(508, 28);
 			this.lblMenuSignalAcquisition.TabIndex = 17;
 			this.lblMenuSignalAcquisition.Text = "#MenuSignalAcquisition#";
-			this.lblMenuSignalAcquisition.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.lblMenuSignalAcquisition.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// groupBox1
 			// 
 			this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
 			this.groupBox1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.groupBox1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Standard;
+			this.groupBox1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
 			this.groupBox1.Location = new System.Drawing.Point(8, 308);
 			this.groupBox1.Name = "groupBox1";
 			this.groupBox1.Size = new System.Drawing.Size(500, 4);
 			this.groupBox1.TabIndex = 26;
 			this.groupBox1.TabStop = false;
-			this.groupBox1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.groupBox1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// lblMenuStabilityControlConfiguration
 			// 
@@ -189,7 +189,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.lblMenuStabilityControlConfiguration.Size = new System.Drawing.Size(504, 28);
 			this.lblMenuStabilityControlConfiguration.TabIndex = 27;
 			this.lblMenuStabilityControlConfiguration.Text = "#MenuStabilityControlConfiguration#";
-			this.lblMenuStabilityControlConfiguration.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.lblMenuStabilityControlConfiguration.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// lblCBeamResolution
 			// 
@@ -201,12 +201,12 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.lblCBeamResolution.TabIndex = 104;
 			this.lblCBeamResolution.Text = "#BeamResolution#";
 			this.lblCBeamResolution.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.lblCBeamResolution.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.lblCBeamResolution.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// rdBeamMode1
 			// 
 			this.rdBeamMode1.CheckValue = 1;
-			this.rdBeamMode1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Variable;
+			this.rdBeamMode1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
 			this.rdBeamMode1.Location = new System.Drawing.Point(180, 68);
 			this.rdBeamMode1.Name = "rdBeamMode1";
 			this.rdBeamMode1.Size = new System.Drawing.Size(164, 20);
@@ -223,11 +223,11 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.lblCBeamMode.TabIndex = 108;
 			this.lblCBeamMode.Text = "#BeamMode#";
 			this.lblCBeamMode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.lblCBeamMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.lblCBeamMode.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// rdBeamMode0
 			// 
-			this.rdBeamMode0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Variable;
+			this.rdBeamMode0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
 			this.rdBeamMode0.Location = new System.Drawing.Point(180, 44);
 			this.rdBeamMode0.Name = "rdBeamMode0";
 			this.rdBeamMode0.Size = new System.Drawing.Size(164, 20);
@@ -240,7 +240,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.ctrlBeamMode.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKwriteonly;
 			this.ctrlBeamMode.AutoWrite = true;
 			this.ctrlBeamMode.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(219)), ((System.Byte)(227)));
-			this.ctrlBeamMode.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.Auto;
+			this.ctrlBeamMode.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
 			this.ctrlBeamMode.Location = new System.Drawing.Point(352, 44);
 			this.ctrlBeamMode.Name = "ctrlBeamMode";
 			this.ctrlBeamMode.Scope = "GLOBAL";
@@ -260,14 +260,14 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.lblCDetectionReference.TabIndex = 112;
 			this.lblCDetectionReference.Text = "#DetectionReference#";
 			this.lblCDetectionReference.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.lblCDetectionReference.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.lblCDetectionReference.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// ctrlDetectionReference
 			// 
 			this.ctrlDetectionReference.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKwriteonly;
 			this.ctrlDetectionReference.AutoWrite = true;
 			this.ctrlDetectionReference.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(212)), ((System.Byte)(219)), ((System.Byte)(227)));
-			this.ctrlDetectionReference.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.Auto;
+			this.ctrlDetectionReference.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
 			this.ctrlDetectionReference.Location = new System.Drawing.Point(352, 96);
 			this.ctrlDetectionReference.Name = "ctrlDetectionReference";
 			this.ctrlDetectionReference.Scope = "GLOBAL";
@@ -298,7 +298,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.lblCSmallObjectSuppression.TabIndex = 116;
 			this.lblCSmallObjectSuppression.Text = "#SmallObjectSuppression#";
 			this.lblCSmallObjectSuppression.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.lblCSmallObjectSuppression.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.lblCSmallObjectSuppression.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// txtSignalThreshold
 			// 
@@ -320,7 +320,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.lblCSignalThreshold.TabIndex = 118;
 			this.lblCSignalThreshold.Text = "#SignalThreshold#";
 			this.lblCSignalThreshold.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.lblCSignalThreshold.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.lblCSignalThreshold.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// cmbSignalHysteresis
 			// 
@@ -328,7 +328,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.cmbSignalHysteresis.Location = new System.Drawing.Point(180, 248);
 			this.cmbSignalHysteresis.Name = "cmbSignalHysteresis";
 			this.cmbSignalHysteresis.ReadOnlyBackColor = System.Drawing.Color.Empty;
-			this.cmbSignalHysteresis.ShowEnumItems = SELBERO.BaseUI.GenericControl.enumSDKShowEnumItems.EnumBrackets;
+			this.cmbSignalHysteresis.ShowEnumItems = SELBERO.BaseUI.GenericControl.enumSDKShowEnumItems.TextWithValue;
 			this.cmbSignalHysteresis.Size = new System.Drawing.Size(136, 21);
 			this.cmbSignalHysteresis.TabIndex = 2;
 			// 
@@ -341,7 +341,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.lblCSignalHysteresis.TabIndex = 121;
 			this.lblCSignalHysteresis.Text = "#SignalHysteresis#";
 			this.lblCSignalHysteresis.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.lblCSignalHysteresis.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.lblCSignalHysteresis.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// cmbStabilityControlThreshold
 			// 
@@ -349,7 +349,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.cmbStabilityControlThreshold.Location = new System.Drawing.Point(180, 276);
 			this.cmbStabilityControlThreshold.Name = "cmbStabilityControlThreshold";
 			this.cmbStabilityControlThreshold.ReadOnlyBackColor = System.Drawing.Color.Empty;
-			this.cmbStabilityControlThreshold.ShowEnumItems = SELBERO.BaseUI.GenericControl.enumSDKShowEnumItems.EnumBrackets;
+			this.cmbStabilityControlThreshold.ShowEnumItems = SELBERO.BaseUI.GenericControl.enumSDKShowEnumItems.TextWithValue;
 			this.cmbStabilityControlThreshold.Size = new System.Drawing.Size(136, 21);
 			this.cmbStabilityControlThreshold.TabIndex = 3;
 			// 
@@ -362,7 +362,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.lblCStabilityControlThreshold.TabIndex = 123;
 			this.lblCStabilityControlThreshold.Text = "#StabilityControlThreshold#";
 			this.lblCStabilityControlThreshold.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.lblCStabilityControlThreshold.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.lblCStabilityControlThreshold.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// cmbStabilityControlPolarity
 			// 
@@ -370,7 +370,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.cmbStabilityControlPolarity.Location = new System.Drawing.Point(180, 356);
 			this.cmbStabilityControlPolarity.Name = "cmbStabilityControlPolarity";
 			this.cmbStabilityControlPolarity.ReadOnlyBackColor = System.Drawing.Color.Empty;
-			this.cmbStabilityControlPolarity.ShowEnumItems = SELBERO.BaseUI.GenericControl.enumSDKShowEnumItems.EnumBrackets;
+			this.cmbStabilityControlPolarity.ShowEnumItems = SELBERO.BaseUI.GenericControl.enumSDKShowEnumItems.TextWithValue;
 			this.cmbStabilityControlPolarity.Size = new System.Drawing.Size(136, 21);
 			this.cmbStabilityControlPolarity.TabIndex = 4;
 			// 
@@ -383,7 +383,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			this.lblCStabilityControlPolarity.TabIndex = 125;
 			this.lblCStabilityControlPolarity.Text = "#StabilityControlPolarity#";
 			this.lblCStabilityControlPolarity.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.lblCStabilityControlPolarity.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.lblCStabilityControlPolarity.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// panel1
 			// 
@@ -397,7 +397,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			// rdDetectionReference1
 			// 
 			this.rdDetectionReference1.CheckValue = 1;
-			this.rdDetectionReference1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Variable;
+			this.rdDetectionReference1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
 			this.rdDetectionReference1.Location = new System.Drawing.Point(0, 28);
 			this.rdDetectionReference1.Name = "rdDetectionReference1";
 			this.rdDetectionReference1.Size = new System.Drawing.Size(164, 20);
@@ -407,7 +407,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			// 
 			// rdDetectionReference0
 			// 
-			this.rdDetectionReference0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Variable;
+			this.rdDetectionReference0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
 			this.rdDetectionReference0.Location = new System.Drawing.Point(0, 4);
 			this.rdDetectionReference0.Name = "rdDetectionReference0";
 			this.rdDetectionReference0.Size = new System.Drawing.Size(164, 20);
@@ -418,14 +418,14 @@ namespace SELBERO.PF.LGM.UI.Display
 			// lblUnitSignalThreshold
 			// 
 			this.lblUnitSignalThreshold.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.lblUnitSignalThreshold.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Variable;
+			this.lblUnitSignalThreshold.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
 			this.lblUnitSignalThreshold.Location = new System.Drawing.Point(300, 222);
 			this.lblUnitSignalThreshold.Name = "lblUnitSignalThreshold";
 			this.lblUnitSignalThreshold.Size = new System.Drawing.Size(220, 20);
 			this.lblUnitSignalThreshold.TabIndex = 127;
 			this.lblUnitSignalThreshold.Text = "#mm#";
 			this.lblUnitSignalThreshold.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.lblUnitSignalThreshold.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.ModifiedBeforeChange;
+			this.lblUnitSignalThreshold.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
 			// 
 			// ctrlDisplaySensorConfiguration
 			// 

@@ -220,13 +220,13 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             this.groupBox2.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right));
             this.groupBox2.FlatStyle = FlatStyle.System;
-            this.groupBox2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Label;
+            this.groupBox2.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.groupBox2.Location = new System.Drawing.Point(0, 248);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(549, 4);
             this.groupBox2.TabIndex = 81;
             this.groupBox2.TabStop = false;
-            this.groupBox2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.groupBox2.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMenuTestFunction
             // 
@@ -236,7 +236,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMenuTestFunction.Size = new System.Drawing.Size(252, 28);
             this.lblMenuTestFunction.TabIndex = 82;
             this.lblMenuTestFunction.Text = "#TestFunction#";
-            this.lblMenuTestFunction.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblMenuTestFunction.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCFirmwareVersion
             // 
@@ -248,7 +248,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCFirmwareVersion.TabIndex = 95;
             this.lblCFirmwareVersion.Text = "#Firmware#";
             this.lblCFirmwareVersion.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCFirmwareVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCFirmwareVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblFirmwareVersion
             // 
@@ -262,7 +262,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblFirmwareVersion.Size = new System.Drawing.Size(120, 20);
             this.lblFirmwareVersion.TabIndex = 94;
             this.lblFirmwareVersion.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblFirmwareVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblFirmwareVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMenuDeviceVersion
             // 
@@ -273,7 +273,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMenuDeviceVersion.Size = new System.Drawing.Size(252, 28);
             this.lblMenuDeviceVersion.TabIndex = 93;
             this.lblMenuDeviceVersion.Text = "#DeviceVersion#";
-            this.lblMenuDeviceVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblMenuDeviceVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCHardwareVersion
             // 
@@ -285,7 +285,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCHardwareVersion.TabIndex = 97;
             this.lblCHardwareVersion.Text = "#Hardware#";
             this.lblCHardwareVersion.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCHardwareVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCHardwareVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblHardwareVersion
             // 
@@ -299,19 +299,19 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblHardwareVersion.Size = new System.Drawing.Size(120, 20);
             this.lblHardwareVersion.TabIndex = 96;
             this.lblHardwareVersion.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblHardwareVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblHardwareVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // groupBox1
             // 
             this.groupBox1.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right));
             this.groupBox1.FlatStyle = FlatStyle.System;
-            this.groupBox1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Label;
+            this.groupBox1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.groupBox1.Location = new System.Drawing.Point(0, 4);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(549, 4);
             this.groupBox1.TabIndex = 98;
             this.groupBox1.TabStop = false;
-            this.groupBox1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.groupBox1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCIOLinkProtocolVersion
             // 
@@ -323,7 +323,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCIOLinkProtocolVersion.TabIndex = 101;
             this.lblCIOLinkProtocolVersion.Text = "#ProtocolVersion#";
             this.lblCIOLinkProtocolVersion.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCIOLinkProtocolVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCIOLinkProtocolVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblIOLinkProtocolVersion
             // 
@@ -337,7 +337,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblIOLinkProtocolVersion.Size = new System.Drawing.Size(120, 20);
             this.lblIOLinkProtocolVersion.TabIndex = 100;
             this.lblIOLinkProtocolVersion.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblIOLinkProtocolVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblIOLinkProtocolVersion.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMenuIOLinkParameter
             // 
@@ -348,7 +348,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMenuIOLinkParameter.Size = new System.Drawing.Size(440, 28);
             this.lblMenuIOLinkParameter.TabIndex = 99;
             this.lblMenuIOLinkParameter.Text = "#MenuIOLinkParameter#";
-            this.lblMenuIOLinkParameter.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblMenuIOLinkParameter.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCIOLinkCycleTime
             // 
@@ -360,7 +360,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCIOLinkCycleTime.TabIndex = 103;
             this.lblCIOLinkCycleTime.Text = "#CycleTime#";
             this.lblCIOLinkCycleTime.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCIOLinkCycleTime.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCIOLinkCycleTime.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblIOLinkCycleTime
             // 
@@ -374,7 +374,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblIOLinkCycleTime.Size = new System.Drawing.Size(120, 20);
             this.lblIOLinkCycleTime.TabIndex = 102;
             this.lblIOLinkCycleTime.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblIOLinkCycleTime.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblIOLinkCycleTime.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCIOLinkDataInput
             // 
@@ -386,7 +386,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCIOLinkDataInput.TabIndex = 105;
             this.lblCIOLinkDataInput.Text = "#DataInput#";
             this.lblCIOLinkDataInput.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCIOLinkDataInput.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCIOLinkDataInput.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblIOLinkDataInput
             // 
@@ -400,7 +400,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblIOLinkDataInput.Size = new System.Drawing.Size(120, 20);
             this.lblIOLinkDataInput.TabIndex = 104;
             this.lblIOLinkDataInput.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblIOLinkDataInput.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblIOLinkDataInput.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCIOLinkDataOutput
             // 
@@ -412,7 +412,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCIOLinkDataOutput.TabIndex = 107;
             this.lblCIOLinkDataOutput.Text = "#DataOutput#";
             this.lblCIOLinkDataOutput.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCIOLinkDataOutput.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCIOLinkDataOutput.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblIOLinkDataOutput
             // 
@@ -426,7 +426,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblIOLinkDataOutput.Size = new System.Drawing.Size(120, 20);
             this.lblIOLinkDataOutput.TabIndex = 106;
             this.lblIOLinkDataOutput.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblIOLinkDataOutput.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblIOLinkDataOutput.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCIOLinkSIOSupport
             // 
@@ -438,7 +438,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCIOLinkSIOSupport.TabIndex = 109;
             this.lblCIOLinkSIOSupport.Text = "#SIOSupport#";
             this.lblCIOLinkSIOSupport.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCIOLinkSIOSupport.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCIOLinkSIOSupport.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblIOLinkSIOSupport
             // 
@@ -446,38 +446,38 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblIOLinkSIOSupport.BackColor = System.Drawing.Color.Transparent;
             this.lblIOLinkSIOSupport.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblIOLinkSIOSupport.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((Byte)(0)));
-            this.lblIOLinkSIOSupport.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Comment;
+            this.lblIOLinkSIOSupport.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblIOLinkSIOSupport.Location = new System.Drawing.Point(188, 192);
             this.lblIOLinkSIOSupport.Name = "lblIOLinkSIOSupport";
             this.lblIOLinkSIOSupport.Size = new System.Drawing.Size(120, 20);
             this.lblIOLinkSIOSupport.TabIndex = 108;
             this.lblIOLinkSIOSupport.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblIOLinkSIOSupport.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblIOLinkSIOSupport.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // rdLocatorIndication0
             // 
             this.rdLocatorIndication0.BackColor = System.Drawing.Color.Transparent;
-            this.rdLocatorIndication0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Comment;
+            this.rdLocatorIndication0.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.rdLocatorIndication0.Location = new System.Drawing.Point(4, 4);
             this.rdLocatorIndication0.Name = "rdLocatorIndication0";
             this.rdLocatorIndication0.Size = new System.Drawing.Size(120, 16);
             this.rdLocatorIndication0.TabIndex = 2;
             this.rdLocatorIndication0.Text = "#disabled#";
             this.rdLocatorIndication0.UseVisualStyleBackColor = false;
-            this.rdLocatorIndication0.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.rdLocatorIndication0.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // rdLocatorIndication1
             // 
             this.rdLocatorIndication1.BackColor = System.Drawing.Color.Transparent;
             this.rdLocatorIndication1.CheckValue = 1;
-            this.rdLocatorIndication1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Comment;
+            this.rdLocatorIndication1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.rdLocatorIndication1.Location = new System.Drawing.Point(4, 24);
             this.rdLocatorIndication1.Name = "rdLocatorIndication1";
             this.rdLocatorIndication1.Size = new System.Drawing.Size(120, 16);
             this.rdLocatorIndication1.TabIndex = 0;
             this.rdLocatorIndication1.Text = "#enabled#";
             this.rdLocatorIndication1.UseVisualStyleBackColor = false;
-            this.rdLocatorIndication1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.rdLocatorIndication1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // btFactorySetting
             // 
@@ -528,7 +528,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblProcessDataOutputUnit.TabIndex = 135;
             this.lblProcessDataOutputUnit.Text = "#Bits/Bytes#";
             this.lblProcessDataOutputUnit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblProcessDataOutputUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblProcessDataOutputUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblProcessDataInputUnit
             // 
@@ -541,7 +541,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblProcessDataInputUnit.TabIndex = 134;
             this.lblProcessDataInputUnit.Text = "#Bit#";
             this.lblProcessDataInputUnit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblProcessDataInputUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblProcessDataInputUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMasterCycleTimeUnit
             // 
@@ -554,7 +554,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMasterCycleTimeUnit.TabIndex = 133;
             this.lblMasterCycleTimeUnit.Text = "#ms#";
             this.lblMasterCycleTimeUnit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblMasterCycleTimeUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblMasterCycleTimeUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMasterCycleTime
             // 
@@ -568,7 +568,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMasterCycleTime.Size = new System.Drawing.Size(120, 20);
             this.lblMasterCycleTime.TabIndex = 131;
             this.lblMasterCycleTime.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblMasterCycleTime.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblMasterCycleTime.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCMasterCycleTime
             // 
@@ -580,7 +580,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCMasterCycleTime.TabIndex = 132;
             this.lblCMasterCycleTime.Text = "#MasterCycleTime#";
             this.lblCMasterCycleTime.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCMasterCycleTime.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCMasterCycleTime.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMinCycleTimeUnit
             // 
@@ -593,7 +593,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMinCycleTimeUnit.TabIndex = 130;
             this.lblMinCycleTimeUnit.Text = "#ms#";
             this.lblMinCycleTimeUnit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblMinCycleTimeUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblMinCycleTimeUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCFactorySettings
             // 
@@ -604,7 +604,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCFactorySettings.TabIndex = 116;
             this.lblCFactorySettings.Text = "#FactorySettings#";
             this.lblCFactorySettings.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCFactorySettings.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCFactorySettings.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // panel1
             // 
@@ -624,7 +624,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCLocatorIndication.TabIndex = 118;
             this.lblCLocatorIndication.Text = "#LocatorIndication#";
             this.lblCLocatorIndication.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCLocatorIndication.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCLocatorIndication.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCBeamCount
             // 
@@ -636,7 +636,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCBeamCount.TabIndex = 122;
             this.lblCBeamCount.Text = "#BeamCount#";
             this.lblCBeamCount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCBeamCount.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCBeamCount.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblBeamSpacing
             // 
@@ -644,13 +644,13 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblBeamSpacing.BackColor = System.Drawing.Color.Transparent;
             this.lblBeamSpacing.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblBeamSpacing.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((Byte)(0)));
-            this.lblBeamSpacing.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Comment;
+            this.lblBeamSpacing.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblBeamSpacing.Location = new System.Drawing.Point(188, 188);
             this.lblBeamSpacing.Name = "lblBeamSpacing";
             this.lblBeamSpacing.Size = new System.Drawing.Size(120, 20);
             this.lblBeamSpacing.TabIndex = 123;
             this.lblBeamSpacing.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblBeamSpacing.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblBeamSpacing.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblMenuDeviceCharacteristic
             // 
@@ -661,7 +661,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblMenuDeviceCharacteristic.Size = new System.Drawing.Size(440, 28);
             this.lblMenuDeviceCharacteristic.TabIndex = 120;
             this.lblMenuDeviceCharacteristic.Text = "#MenuDeviceCharacteristic#";
-            this.lblMenuDeviceCharacteristic.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblMenuDeviceCharacteristic.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblDetectionField
             // 
@@ -675,7 +675,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblDetectionField.Size = new System.Drawing.Size(120, 20);
             this.lblDetectionField.TabIndex = 125;
             this.lblDetectionField.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblDetectionField.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblDetectionField.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCBeamSpacing
             // 
@@ -687,7 +687,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCBeamSpacing.TabIndex = 124;
             this.lblCBeamSpacing.Text = "#BeamSpacing#";
             this.lblCBeamSpacing.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCBeamSpacing.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCBeamSpacing.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblBeamCount
             // 
@@ -701,19 +701,19 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblBeamCount.Size = new System.Drawing.Size(120, 20);
             this.lblBeamCount.TabIndex = 121;
             this.lblBeamCount.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblBeamCount.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblBeamCount.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // pfBaseGroupBox1
             // 
             this.pfBaseGroupBox1.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right));
             this.pfBaseGroupBox1.FlatStyle = FlatStyle.System;
-            this.pfBaseGroupBox1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Label;
+            this.pfBaseGroupBox1.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
             this.pfBaseGroupBox1.Location = new System.Drawing.Point(0, 112);
             this.pfBaseGroupBox1.Name = "pfBaseGroupBox1";
             this.pfBaseGroupBox1.Size = new System.Drawing.Size(549, 4);
             this.pfBaseGroupBox1.TabIndex = 119;
             this.pfBaseGroupBox1.TabStop = false;
-            this.pfBaseGroupBox1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.pfBaseGroupBox1.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblCDetectionField
             // 
@@ -725,7 +725,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblCDetectionField.TabIndex = 126;
             this.lblCDetectionField.Text = "#DetectionField#";
             this.lblCDetectionField.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCDetectionField.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblCDetectionField.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblBeamCountUnit
             // 
@@ -738,7 +738,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblBeamCountUnit.TabIndex = 127;
             this.lblBeamCountUnit.Text = "#Beams#";
             this.lblBeamCountUnit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblBeamCountUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblBeamCountUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblBeamSpacingUnit
             // 
@@ -751,7 +751,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblBeamSpacingUnit.TabIndex = 128;
             this.lblBeamSpacingUnit.Text = "#mm#";
             this.lblBeamSpacingUnit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblBeamSpacingUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblBeamSpacingUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // lblDetectionFieldUnit
             // 
@@ -764,7 +764,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.lblDetectionFieldUnit.TabIndex = 129;
             this.lblDetectionFieldUnit.Text = "#mm#";
             this.lblDetectionFieldUnit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblDetectionFieldUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.Normal;
+            this.lblDetectionFieldUnit.WriteValueMode = SELBERO.BaseUI.enumWriteValueMode.USESETTINGSOFCONTROLLINGCOMPONENT;
             // 
             // ctrlDisplayService
             // 

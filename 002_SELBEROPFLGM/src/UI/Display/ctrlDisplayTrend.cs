@@ -453,7 +453,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			m_TrendDataId = SELBERO.BaseUI.GenericControl.SDKComponentObserverDesc.GetNextId();
 			// Trend data is observed with execute access, unlike the other variables, which are
 			// read.
-			m_ComponentManager.AddComponent(m_TrendDataId.ToString(), new CWSingleObserver (enumSDKAccessType.SDKAccessExecute, VAR.VarTrendData.ToString(), this, m_TrendDataId, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
+			m_ComponentManager.AddComponent(m_TrendDataId.ToString(), new CWSingleObserver (enumSDKAccessType.enumSDKReadWrite, VAR.VarTrendData.ToString(), this, m_TrendDataId, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 			// Trend-Treiben
 			m_TrendTimeId = SELBERO.BaseUI.GenericControl.SDKComponentObserverDesc.GetNextId();
 			m_ComponentManager.AddComponent(m_TrendTimeId.ToString(), new CWSingleObserver (enumSDKAccessType.SDKAccessRead, VAR.VarTrendCycleTime.ToString(), this, m_TrendTimeId, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
