@@ -36,6 +36,8 @@ namespace SELBERO.PF.BaseUi.UI.Controls
 		{
 			Height = 100;
 			BackColor = Color.White;
+			m_Name.Name = "lblDeviceName";
+			m_Description.Name = "lblDeviceDescription";
 			m_Name.LabelType = EnumBaseLabelType.Value;
 			m_Name.Font = new Font(Font.FontFamily, 14F, FontStyle.Bold);
 			m_Name.SetBounds(110, 12, 400, 28);
