@@ -12,10 +12,10 @@ namespace SDKTYPELIBLib
 	/// <summary>What a GUI element may do with its variable.</summary>
 	public enum enumSDKAccessType
 	{
-		SDKAccessRead		= 0,
-		enumSDKReadWrite	= 1,
-		SDKwriteonly		= 2,
-		None				= 3
+		None				= 0,
+		SDKAccessRead		= 1,
+		enumSDKReadWrite	= 2,
+		SDKwriteonly		= 3
 	}
 
 	/// <summary>The attribute of a variable an observer is told of.</summary>
