@@ -64,7 +64,6 @@ namespace SELBERO.DTM.BusinessObject
 		private readonly Hashtable m_PrintMenus = new Hashtable();
 		private DeviceDescriptorList m_DeviceDescriptorList = null;
 		private DeviceDescriptor m_DeviceDescriptor = null;
-		private int m_ValidateVariable = 0;
 		private int m_LastValidationFailVariable = 0;
 
 		#endregion
@@ -113,17 +112,6 @@ namespace SELBERO.DTM.BusinessObject
 		public DeviceDescriptor DeviceDescriptor
 		{
 			get { return m_DeviceDescriptor; }
-		}
-
-		/// <summary>The variable the GUI writes through, and the one that names the last refused input.</summary>
-		public int ValidateVariable
-		{
-			get { return m_ValidateVariable; }
-		}
-
-		public int LastValidationFailVariable
-		{
-			get { return m_LastValidationFailVariable; }
 		}
 
 		internal IList<BaseCmd> UploadCmds
@@ -235,9 +223,9 @@ namespace SELBERO.DTM.BusinessObject
 			return var == null ? null : var.Object;
 		}
 
+		/// <summary>The variable the GUI validates its entries through, and the one that names the last entry refused.</summary>
 		public void SetValidationVariables(int validatevariable, int lastvalidationfailvariable)
 		{
-			m_ValidateVariable = validatevariable;
 			m_LastValidationFailVariable = lastvalidationfailvariable;
 		}
 
@@ -258,7 +246,8 @@ namespace SELBERO.DTM.BusinessObject
 
 		/// <summary>
 		/// A value the user entered; it is converted to the kind of value the variable holds. False
-		/// when there is no such variable or the value does not fit.
+		/// when there is no such variable or the value does not fit; the last-validation-fail
+		/// variable then names the variable's caption.
 		/// </summary>
 		public override bool WriteGUIValue(DATASET dataset, int objectid, object value)
 		{
@@ -279,13 +268,24 @@ namespace SELBERO.DTM.BusinessObject
 			}
 			catch (FormatException)
 			{
-				return false;
+				return RefuseGUIValue(obj);
 			}
 			catch (OverflowException)
 			{
-				return false;
+				return RefuseGUIValue(obj);
 			}
 			return true;
+		}
+
+		private bool RefuseGUIValue(CWGenericDataType obj)
+		{
+			CWGenericDataType fail = GetObject(DATASET.DATASET_FDT, m_LastValidationFailVariable);
+
+			if (fail != null)
+			{
+				fail.Value = GetLangString(obj.Name, obj.Name);
+			}
+			return false;
 		}
 
 		#endregion

@@ -32,11 +32,6 @@ namespace SELBERO.DTM.Communication
 			}
 		}
 
-		public bool Running
-		{
-			get { return m_Timer != null; }
-		}
-
 		private void OnStateChanged(FDT_STATE oldstate, FDT_STATE newstate)
 		{
 			if (newstate == FDT_STATE.CONNECTED)

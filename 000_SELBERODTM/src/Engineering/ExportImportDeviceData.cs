@@ -27,9 +27,6 @@ namespace SELBERO.DTM.Engineering
 		/// <summary>The folder exports go to; the user's documents unless set otherwise.</summary>
 		public static string ExportFolder = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
 
-		/// <summary>The file the last export wrote.</summary>
-		public string FileName { get; private set; }
-
 		public bool ExportToFile()
 		{
 			try
@@ -43,8 +40,7 @@ namespace SELBERO.DTM.Engineering
 					return false;
 				}
 				Directory.CreateDirectory(ExportFolder);
-				FileName = Path.Combine(ExportFolder, m_Bo.DTMModule.DtmDeviceName + ".xml");
-				doc.Save(FileName);
+				doc.Save(Path.Combine(ExportFolder, m_Bo.DTMModule.DtmDeviceName + ".xml"));
 				return true;
 			}
 			catch (Exception exp)

@@ -20,9 +20,6 @@ namespace CWGenericBase
 			m_Name = name;
 		}
 
-		/// <summary>The last exception traced, so a caller can tell a swallowed failure.</summary>
-		public Exception LastException { get; private set; }
-
 		public void TraceIn()
 		{
 		}
@@ -33,7 +30,6 @@ namespace CWGenericBase
 
 		public void Exception(TRACE_MODULE module, Exception exp)
 		{
-			LastException = exp;
 			Trace.WriteLine(m_Name + " [" + module + "] " + exp);
 		}
 	}

@@ -76,12 +76,6 @@ namespace SELBERO.PF.BaseUi.UI.Container
 			m_Download.VariableName = download;
 		}
 
-		/// <summary>The names of the tree's items, top first.</summary>
-		public TreeNodeCollection TreeItems
-		{
-			get { return m_Tree.Nodes; }
-		}
-
 		public TreeNode AddTreeItem(string itemName, int level)
 		{
 			return AddTreeItem(itemName, level, itemName);

@@ -57,15 +57,6 @@ namespace SELBERO.PF.BaseUi.UI.Display
 
 		public event DelegateOnChanged OnChanged;
 
-		/// <summary>Tells the container that something on the page changed.</summary>
-		protected void RaiseChanged()
-		{
-			if (OnChanged != null)
-			{
-				OnChanged(this, EventArgs.Empty);
-			}
-		}
-
 		/// <summary>The page's controls are bound; a page that observes variables itself registers here.</summary>
 		protected virtual void OnInitialised()
 		{
