@@ -110,7 +110,8 @@ namespace PFLGMDtm.Tests
 			XmlDocument doc = Xml(frame.Host.GetDocumentation(100));
 
 			Assert.Equal("Parameter", Fdt(doc.GetElementsByTagName("Menu")[0], "name"));
-			XmlElement position = doc.GetElementsByTagName("Variable").OfType<XmlElement>().Single(v => Fdt(v, "name") == "Blanking field 1 position 1");
+			XmlElement field = doc.GetElementsByTagName("Menu").OfType<XmlElement>().Single(m => Fdt(m, "name") == "Blanking field 1");
+			XmlElement position = field.ChildNodes.OfType<XmlElement>().First(v => Fdt(v, "name") == "Position 1");
 			Assert.Equal("120", position.GetAttribute("value"));
 			Assert.Equal("mm", position.GetAttribute("unit"));
 			Assert.Equal("", frame.Host.GetDocumentation(300));

@@ -29,11 +29,11 @@ namespace SELBERO.BaseUI.GenericControl
 		sdkShowEnumItemsOnly	= 0,
 		/// <summary>Each text with its value, "text (value)".</summary>
 		TextWithValue			= 1,
-		/// <summary>The values only.</summary>
+		/// <summary>The texts, which name numbers (e.g. times), without their value.</summary>
 		NumericViewNoValue		= 2
 	}
 
-	/// <summary>A label that shows its variable's caption, value or unit.</summary>
+	/// <summary>A label that shows its variable's caption, value (its value text where it has one) or unit.</summary>
 	[ComVisible(false)]
 	public class BaseLabel : Label, IBaseVariableManager
 	{
@@ -68,7 +68,7 @@ namespace SELBERO.BaseUI.GenericControl
 			switch (LabelType)
 			{
 				case EnumBaseLabelType.Value:
-					Text = variable.String + Supplement;
+					Text = (m_Binding.ValueText(variable.Int) ?? variable.String) + Supplement;
 					break;
 				case EnumBaseLabelType.Unit:
 					Text = variable.Unit;
@@ -216,7 +216,8 @@ namespace SELBERO.BaseUI.GenericControl
 
 	/// <summary>
 	/// A button that writes 1 to its variable when clicked; it is usable while its variable is
-	/// valid and its handling is not off.
+	/// valid and its handling is not off, and shown while its variable is valid (two buttons may
+	/// share one place, the valid one is seen).
 	/// </summary>
 	[ComVisible(false)]
 	public class BaseButton : Button, IBaseVariableManager
@@ -248,6 +249,7 @@ namespace SELBERO.BaseUI.GenericControl
 				m_EnabledBackColor = ValueColor != Color.Empty ? ValueColor : BackColor;
 			}
 			Enabled = usable;
+			Visible = m_Binding.Variable == null || m_Binding.Variable.Validity;
 			BackColor = (usable || ReadOnlyColor == Color.Empty) ? m_EnabledBackColor : ReadOnlyColor;
 			Text = LabelUsage == enumSDKLabelUsage.OnlyCaptionDisplayed ? m_Binding.Caption(VariableName) : m_Binding.Resolve(Text);
 		}
@@ -438,7 +440,7 @@ namespace SELBERO.BaseUI.GenericControl
 							Items.Add(entry.Value + " (" + entry.Key + ")");
 							break;
 						case enumSDKShowEnumItems.NumericViewNoValue:
-							Items.Add(entry.Key.ToString());
+							Items.Add(entry.Value);
 							break;
 						default:
 							Items.Add(entry.Value);

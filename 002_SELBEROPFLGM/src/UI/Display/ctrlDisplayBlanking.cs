@@ -157,8 +157,8 @@ namespace SELBERO.PF.LGM.UI.Display
             this.ctrlLightGridLeft.BringToFront();       
             this.ctrlLightGridRight.BringToFront();               
             // btTeachInLocalTI and btTeachInLocalTIActive share the same location and size;
-            // raising btTeachInLocalTI last keeps it above the Active button, which shows only as
-            // its backdrop.
+            // raising btTeachInLocalTI last keeps it above the Active button; the button whose
+            // variable is invalid is hidden, so the teach-in helper decides which one is seen.
             this.btTeachInLocalTI.BringToFront();		
 		}
 
@@ -398,6 +398,7 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             this.btTeachInObjectTI.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btTeachInObjectTI.Enabled = false;
+            this.btTeachInObjectTI.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.OnlyCaptionDisplayed;
             this.btTeachInObjectTI.Location = new System.Drawing.Point(8, 20);
             this.btTeachInObjectTI.Name = "btTeachInObjectTI";
             this.btTeachInObjectTI.ReadOnlyColor = System.Drawing.Color.Empty;
@@ -410,6 +411,7 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             this.btTeachInLocalTI.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btTeachInLocalTI.Enabled = false;
+            this.btTeachInLocalTI.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.OnlyCaptionDisplayed;
             this.btTeachInLocalTI.Location = new System.Drawing.Point(148, 20);
             this.btTeachInLocalTI.Name = "btTeachInLocalTI";
             this.btTeachInLocalTI.ReadOnlyColor = System.Drawing.Color.Empty;
@@ -424,6 +426,7 @@ namespace SELBERO.PF.LGM.UI.Display
             this.btTeachInLocalTIActive.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btTeachInLocalTIActive.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(170)))), ((int)(((byte)(132)))));
             this.btTeachInLocalTIActive.Enabled = false;
+            this.btTeachInLocalTIActive.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.OnlyCaptionDisplayed;
             this.btTeachInLocalTIActive.Location = new System.Drawing.Point(148, 20);
             this.btTeachInLocalTIActive.Name = "btTeachInLocalTIActive";
             this.btTeachInLocalTIActive.ReadOnlyColor = System.Drawing.Color.Empty;

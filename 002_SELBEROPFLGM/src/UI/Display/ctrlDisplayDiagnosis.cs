@@ -169,7 +169,7 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             this.lblOperationHours.AccessType = SDKTYPELIBLib.enumSDKAccessType.None;
             this.lblOperationHours.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblOperationHours.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
+            this.lblOperationHours.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblOperationHours.Location = new System.Drawing.Point(176, 44);
             this.lblOperationHours.Name = "lblOperationHours";
             this.lblOperationHours.Size = new System.Drawing.Size(124, 20);
@@ -181,7 +181,7 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             this.lblTemperatureIndicator.AccessType = SDKTYPELIBLib.enumSDKAccessType.None;
             this.lblTemperatureIndicator.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblTemperatureIndicator.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
+            this.lblTemperatureIndicator.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblTemperatureIndicator.Location = new System.Drawing.Point(176, 68);
             this.lblTemperatureIndicator.Name = "lblTemperatureIndicator";
             this.lblTemperatureIndicator.Size = new System.Drawing.Size(180, 20);
@@ -307,6 +307,7 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             this.btClear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btClear.Enabled = false;
+            this.btClear.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.OnlyCaptionDisplayed;
             this.btClear.Location = new System.Drawing.Point(653, 244);
             this.btClear.Name = "btClear";
             this.btClear.Size = new System.Drawing.Size(100, 22);

@@ -657,7 +657,7 @@ namespace SELBERO.PF.LGM.UI.Display
             // 
             this.lblCurrentMode.BackColor = System.Drawing.Color.Gainsboro;
             this.lblCurrentMode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCurrentMode.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
+            this.lblCurrentMode.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
             this.lblCurrentMode.Location = new System.Drawing.Point(212, 4);
             this.lblCurrentMode.Name = "lblCurrentMode";
             this.lblCurrentMode.Size = new System.Drawing.Size(292, 20);

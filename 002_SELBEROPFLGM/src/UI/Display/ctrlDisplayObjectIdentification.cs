@@ -183,7 +183,7 @@ namespace SELBERO.PF.LGM.UI.Display {
 			this.txtSwitchingSignalOffDelay.ValidCharacters = DtmConsts.CVALIDINTCHARS;
 			this.lblUnitSwitchingSignalOffDelay.VariableName = VAR.VarSwitchingSignalOffDelay.ToString();
 
-			this.lblCCurrentMode.VariableName = VAR.LabelMeasurementValueMode.ToString();
+			this.lblCCurrentMode.VariableName = VAR.LabelObjectIdentificationMode.ToString();
 			// The current-mode label shows the same variable as the radio buttons. It is read-only
 			// so it reflects the device value rather than the pending selection.
 			this.lblCurrentMode.VariableName = VAR.VarObjectIdentificationMode.ToString();
@@ -203,7 +203,8 @@ namespace SELBERO.PF.LGM.UI.Display {
 			ctrlLightGridLeft.BringToFront();
 			ctrlLightGridRight.BringToFront();
 			// Called last so btTeachInLocalTI sits above btTeachInLocalTIActive. Both share the
-			// same location in frameTeachIn, so only the top one is seen and clicked.
+			// same location in frameTeachIn; the one whose variable is invalid is hidden, so the
+			// teach-in helper decides which one is seen and clicked.
 			btTeachInLocalTI.BringToFront();
 		}
 		#region Clean Up Any Resources Being Used
@@ -464,6 +465,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       //
       this.btTeachInObjectTI.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
       this.btTeachInObjectTI.Enabled = false;
+      this.btTeachInObjectTI.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.OnlyCaptionDisplayed;
       this.btTeachInObjectTI.Location = new System.Drawing.Point(8, 20);
       this.btTeachInObjectTI.Name = "btTeachInObjectTI";
       this.btTeachInObjectTI.ReadOnlyColor = System.Drawing.Color.Empty;
@@ -476,6 +478,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       //
       this.btTeachInLocalTI.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
       this.btTeachInLocalTI.Enabled = false;
+      this.btTeachInLocalTI.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.OnlyCaptionDisplayed;
       this.btTeachInLocalTI.Location = new System.Drawing.Point(144, 20);
       this.btTeachInLocalTI.Name = "btTeachInLocalTI";
       this.btTeachInLocalTI.ReadOnlyColor = System.Drawing.Color.Empty;
@@ -490,6 +493,7 @@ namespace SELBERO.PF.LGM.UI.Display {
       this.btTeachInLocalTIActive.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
       this.btTeachInLocalTIActive.BackColor = System.Drawing.Color.FromArgb(((System.Byte) (0)), ((System.Byte) (170)), ((System.Byte) (132)));
       this.btTeachInLocalTIActive.Enabled = false;
+      this.btTeachInLocalTIActive.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.OnlyCaptionDisplayed;
       this.btTeachInLocalTIActive.Location = new System.Drawing.Point(144, 20);
       this.btTeachInLocalTIActive.Name = "btTeachInLocalTIActive";
       this.btTeachInLocalTIActive.ReadOnlyColor = System.Drawing.Color.Empty;

@@ -418,7 +418,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			// lblUnitSignalThreshold
 			// 
 			this.lblUnitSignalThreshold.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.lblUnitSignalThreshold.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.Value;
+			this.lblUnitSignalThreshold.LabelType = SELBERO.BaseUI.GenericControl.EnumBaseLabelType.GenericLabel;
 			this.lblUnitSignalThreshold.Location = new System.Drawing.Point(300, 222);
 			this.lblUnitSignalThreshold.Name = "lblUnitSignalThreshold";
 			this.lblUnitSignalThreshold.Size = new System.Drawing.Size(220, 20);

@@ -482,6 +482,7 @@ namespace SELBERO.PF.LGM.UI.Display
             // btFactorySetting
             // 
             this.btFactorySetting.BackColor = System.Drawing.Color.Transparent;
+            this.btFactorySetting.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.OnlyCaptionDisplayed;
             this.btFactorySetting.Location = new System.Drawing.Point(188, 40);
             this.btFactorySetting.Name = "btFactorySetting";
             this.btFactorySetting.ReadOnlyColor = System.Drawing.Color.Empty;
