@@ -1,7 +1,7 @@
-using System;
 using System.Runtime.InteropServices;
 using System.Xml;
 using CWGenericBase;
+using SELBERO.DTM.General;
 
 namespace SELBERO.DTM.DeviceDescription
 {
@@ -9,16 +9,15 @@ namespace SELBERO.DTM.DeviceDescription
 	/// One device type of the device list: its name, picture and icon (files in the data path).
 	/// </summary>
 	[ComVisible(false)]
-	public class DeviceDescriptor : IDisposable
+	public class DeviceDescriptor : BaseClass
 	{
-		private readonly CWTracer m_Tracer;
 		private readonly string m_DeviceName;
 		private readonly string m_DevicePicture = "";
 		private readonly string m_DeviceIcon = "";
 
 		public DeviceDescriptor(CWTracer tracer, XmlElement deviceelement, string datapath)
+			: base(tracer)
 		{
-			m_Tracer = tracer;
 			m_DeviceName = deviceelement.GetAttribute("Name");
 			if (deviceelement.GetAttribute("Picture") != "")
 			{
@@ -28,11 +27,6 @@ namespace SELBERO.DTM.DeviceDescription
 			{
 				m_DeviceIcon = datapath + deviceelement.GetAttribute("Icon");
 			}
-		}
-
-		public CWTracer Tracer
-		{
-			get { return m_Tracer; }
 		}
 
 		public string DeviceName
@@ -48,16 +42,6 @@ namespace SELBERO.DTM.DeviceDescription
 		public string DeviceIcon
 		{
 			get { return m_DeviceIcon; }
-		}
-
-		public void Dispose()
-		{
-			Dispose(true);
-		}
-
-		protected virtual bool Dispose(bool disposing)
-		{
-			return true;
 		}
 	}
 }
