@@ -84,7 +84,7 @@ namespace FrameStandIn
 				Form window = new Form();
 
 				window.Text = item.ToString();
-				window.Size = new Size(Math.Max(gui.Width, 600) + 20, Math.Max(gui.Height, 400) + 40);
+				window.Size = new Size(Math.Max(gui.Width, 1080), Math.Max(gui.Height, 720));
 				gui.Dock = DockStyle.Fill;
 				window.Controls.Add(gui);
 				window.FormClosed += delegate { ((Jigfdt.Fdt100.IDtmActiveXControl)gui).PrepareToRelease(); gui.Dispose(); };
