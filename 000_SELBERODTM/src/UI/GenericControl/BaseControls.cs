@@ -35,7 +35,7 @@ namespace SELBERO.BaseUI.GenericControl
 
 	/// <summary>A label that shows its variable's caption, value (its value text where it has one) or unit.</summary>
 	[ComVisible(false)]
-	public class BaseLabel : Label, IBaseVariableManager
+	public class BaseLabel : Label, IBoundControl
 	{
 		private readonly VariableBinding m_Binding;
 
@@ -80,21 +80,9 @@ namespace SELBERO.BaseUI.GenericControl
 			Enabled = (UseValidity == false) || variable.Validity;
 		}
 
-		void IBaseVariableManager.InitializeControl(IXPComponentManager componentmanager, IBaseDisplayManager displaymanager)
+		void IBoundControl.Bind(IXPComponentManager componentmanager)
 		{
 			m_Binding.Bind(componentmanager, VariableName);
-		}
-
-		void IBaseVariableManager.OnConnectionStatusChange(enumSDKConnectionState iStatus)
-		{
-		}
-
-		void IBaseVariableManager.Lock()
-		{
-		}
-
-		void IBaseVariableManager.Unlock()
-		{
 		}
 	}
 
@@ -103,7 +91,7 @@ namespace SELBERO.BaseUI.GenericControl
 	/// its valid characters.
 	/// </summary>
 	[ComVisible(false)]
-	public class BaseTextBox : TextBox, IBaseVariableManager
+	public class BaseTextBox : TextBox, IBoundControl
 	{
 		private readonly VariableBinding m_Binding;
 
@@ -192,25 +180,13 @@ namespace SELBERO.BaseUI.GenericControl
 			return written;
 		}
 
-		void IBaseVariableManager.InitializeControl(IXPComponentManager componentmanager, IBaseDisplayManager displaymanager)
+		void IBoundControl.Bind(IXPComponentManager componentmanager)
 		{
 			if (AccessType == enumSDKAccessType.SDKAccessRead)
 			{
 				ReadOnly = true;
 			}
 			m_Binding.Bind(componentmanager, VariableName);
-		}
-
-		void IBaseVariableManager.OnConnectionStatusChange(enumSDKConnectionState iStatus)
-		{
-		}
-
-		void IBaseVariableManager.Lock()
-		{
-		}
-
-		void IBaseVariableManager.Unlock()
-		{
 		}
 	}
 
@@ -220,7 +196,7 @@ namespace SELBERO.BaseUI.GenericControl
 	/// share one place, the valid one is seen).
 	/// </summary>
 	[ComVisible(false)]
-	public class BaseButton : Button, IBaseVariableManager
+	public class BaseButton : Button, IBoundControl
 	{
 		private readonly VariableBinding m_Binding;
 		private Color m_EnabledBackColor = Color.Empty;
@@ -263,27 +239,15 @@ namespace SELBERO.BaseUI.GenericControl
 			base.OnClick(e);
 		}
 
-		void IBaseVariableManager.InitializeControl(IXPComponentManager componentmanager, IBaseDisplayManager displaymanager)
+		void IBoundControl.Bind(IXPComponentManager componentmanager)
 		{
 			m_Binding.Bind(componentmanager, VariableName);
-		}
-
-		void IBaseVariableManager.OnConnectionStatusChange(enumSDKConnectionState iStatus)
-		{
-		}
-
-		void IBaseVariableManager.Lock()
-		{
-		}
-
-		void IBaseVariableManager.Unlock()
-		{
 		}
 	}
 
 	/// <summary>A radio button that is checked while its variable holds its CheckValue, and writes it when the user checks it.</summary>
 	[ComVisible(false)]
-	public class BaseRadioButton : RadioButton, IBaseVariableManager
+	public class BaseRadioButton : RadioButton, IBoundControl
 	{
 		private readonly VariableBinding m_Binding;
 		private bool m_Showing = false;
@@ -326,27 +290,15 @@ namespace SELBERO.BaseUI.GenericControl
 			base.OnCheckedChanged(e);
 		}
 
-		void IBaseVariableManager.InitializeControl(IXPComponentManager componentmanager, IBaseDisplayManager displaymanager)
+		void IBoundControl.Bind(IXPComponentManager componentmanager)
 		{
 			m_Binding.Bind(componentmanager, VariableName);
-		}
-
-		void IBaseVariableManager.OnConnectionStatusChange(enumSDKConnectionState iStatus)
-		{
-		}
-
-		void IBaseVariableManager.Lock()
-		{
-		}
-
-		void IBaseVariableManager.Unlock()
-		{
 		}
 	}
 
 	/// <summary>A check box that is checked while its variable is not 0 and writes 1 or 0.</summary>
 	[ComVisible(false)]
-	public class BaseCheckBox : CheckBox, IBaseVariableManager
+	public class BaseCheckBox : CheckBox, IBoundControl
 	{
 		private readonly VariableBinding m_Binding;
 		private bool m_Showing = false;
@@ -386,27 +338,15 @@ namespace SELBERO.BaseUI.GenericControl
 			base.OnCheckedChanged(e);
 		}
 
-		void IBaseVariableManager.InitializeControl(IXPComponentManager componentmanager, IBaseDisplayManager displaymanager)
+		void IBoundControl.Bind(IXPComponentManager componentmanager)
 		{
 			m_Binding.Bind(componentmanager, VariableName);
-		}
-
-		void IBaseVariableManager.OnConnectionStatusChange(enumSDKConnectionState iStatus)
-		{
-		}
-
-		void IBaseVariableManager.Lock()
-		{
-		}
-
-		void IBaseVariableManager.Unlock()
-		{
 		}
 	}
 
 	/// <summary>A list of the value texts of its variable; choosing one writes its value.</summary>
 	[ComVisible(false)]
-	public class BaseComboBox : ComboBox, IBaseVariableManager
+	public class BaseComboBox : ComboBox, IBoundControl
 	{
 		private readonly VariableBinding m_Binding;
 		private readonly ArrayList m_Codes = new ArrayList();
@@ -465,21 +405,9 @@ namespace SELBERO.BaseUI.GenericControl
 			base.OnSelectedIndexChanged(e);
 		}
 
-		void IBaseVariableManager.InitializeControl(IXPComponentManager componentmanager, IBaseDisplayManager displaymanager)
+		void IBoundControl.Bind(IXPComponentManager componentmanager)
 		{
 			m_Binding.Bind(componentmanager, VariableName);
-		}
-
-		void IBaseVariableManager.OnConnectionStatusChange(enumSDKConnectionState iStatus)
-		{
-		}
-
-		void IBaseVariableManager.Lock()
-		{
-		}
-
-		void IBaseVariableManager.Unlock()
-		{
 		}
 	}
 }

@@ -23,6 +23,12 @@ namespace SELBERO.BaseUI.GenericControl
 		}
 	}
 
+	/// <summary>A control of the framework that shows one variable; it is bound by its container.</summary>
+	public interface IBoundControl
+	{
+		void Bind(IXPComponentManager componentmanager);
+	}
+
 	/// <summary>
 	/// Joins one control to one variable: it tells the control the variable's value on the UI
 	/// thread, and carries the control's writes and label look-ups to the component manager.
@@ -182,6 +188,10 @@ namespace SELBERO.BaseUI.GenericControl
 				if (bound != null)
 				{
 					bound.InitializeControl(manager, display);
+				}
+				else if (child is IBoundControl)
+				{
+					((IBoundControl)child).Bind(manager);
 				}
 				else
 				{

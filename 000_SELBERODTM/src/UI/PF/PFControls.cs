@@ -77,8 +77,8 @@ namespace SELBERO.PF.BaseUi.UI.Controls
 
 		void IBaseVariableManager.InitializeControl(IXPComponentManager componentmanager, IBaseDisplayManager displaymanager)
 		{
-			((IBaseVariableManager)m_Name).InitializeControl(componentmanager, displaymanager);
-			((IBaseVariableManager)m_Description).InitializeControl(componentmanager, displaymanager);
+			((IBoundControl)m_Name).Bind(componentmanager);
+			((IBoundControl)m_Description).Bind(componentmanager);
 			m_LogoBinding.Bind(componentmanager, VariableDeviceLogo);
 			m_SubLogoBinding.Bind(componentmanager, VariableSubManufacturerLogo);
 		}
@@ -152,7 +152,7 @@ namespace SELBERO.PF.BaseUi.UI.Controls
 
 	/// <summary>A LED that is lit while its variable is not 0.</summary>
 	[ComVisible(false)]
-	public class ctrlLED : UserControl, IBaseVariableManager
+	public class ctrlLED : UserControl, IBoundControl
 	{
 		private readonly VariableBinding m_Binding;
 		private int m_Value = 0;
@@ -215,21 +215,9 @@ namespace SELBERO.PF.BaseUi.UI.Controls
 			}
 		}
 
-		void IBaseVariableManager.InitializeControl(IXPComponentManager componentmanager, IBaseDisplayManager displaymanager)
+		void IBoundControl.Bind(IXPComponentManager componentmanager)
 		{
 			m_Binding.Bind(componentmanager, VariableName);
-		}
-
-		void IBaseVariableManager.OnConnectionStatusChange(enumSDKConnectionState iStatus)
-		{
-		}
-
-		void IBaseVariableManager.Lock()
-		{
-		}
-
-		void IBaseVariableManager.Unlock()
-		{
 		}
 	}
 }

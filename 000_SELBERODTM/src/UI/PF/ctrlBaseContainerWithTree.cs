@@ -126,9 +126,10 @@ namespace SELBERO.PF.BaseUi.UI.Container
 		/// <summary>Binds the header, the tree buttons and the validation line; the pages are bound as they are made.</summary>
 		protected override void OnInitialized()
 		{
-			foreach (Control control in new Control[] { Header, m_ShowHeader, m_Upload, m_Download, m_LastValidationFail })
+			((IBaseVariableManager)Header).InitializeControl(ComponentManager, this);
+			foreach (IBoundControl control in new IBoundControl[] { m_ShowHeader, m_Upload, m_Download, m_LastValidationFail })
 			{
-				((IBaseVariableManager)control).InitializeControl(ComponentManager, this);
+				control.Bind(ComponentManager);
 			}
 			OnConnectionStateChanged(CurrentConnectionState);
 		}
