@@ -1,16 +1,14 @@
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
-using System.Xml;
-using CWBaseDefinitions;
 using CWGenericBase;
 using SELBERO.DTM.BusinessObject;
 
 namespace SELBERO.DTM.Engineering
 {
 	/// <summary>
-	/// Exports the device's data, as the DTM exports its parameters, to a file of the export
-	/// folder named after the device type.
+	/// Exports the device's data, the DTM's parameter document, to a file of the export folder
+	/// named after the device type.
 	/// </summary>
 	[ComVisible(false)]
 	public class ExportImportDeviceData
@@ -31,16 +29,8 @@ namespace SELBERO.DTM.Engineering
 		{
 			try
 			{
-				XmlDocument doc = FdtXml.NewDocument("x-schema:DTMParameterSchema.xml");
-				XmlElement devicetype = FdtXml.Add(doc.DocumentElement, "DtmDeviceType");
-
-				FdtXml.SetFdt(devicetype, "name", m_Bo.DTMModule.DtmDeviceName);
-				if (m_Bo.ExportVariables(doc, FdtXml.Add(doc.DocumentElement, "DtmVariables"), m_Bo.DTMModule.Configuration.ExportMode) == false)
-				{
-					return false;
-				}
 				Directory.CreateDirectory(ExportFolder);
-				doc.Save(Path.Combine(ExportFolder, m_Bo.DTMModule.DtmDeviceName + ".xml"));
+				File.WriteAllText(Path.Combine(ExportFolder, m_Bo.DTMModule.DtmDeviceName + ".xml"), m_Bo.DTMModule.GetParameters(""));
 				return true;
 			}
 			catch (Exception exp)
