@@ -55,6 +55,7 @@ namespace SELBERO.DTM.BusinessObject
 		private readonly bool m_SupportOnlineVariables;
 		private readonly CWTracer m_Tracer = new CWTracer("BaseBo");
 		private readonly Dictionary<int, BoVariable> m_Variables = new Dictionary<int, BoVariable>();
+		private readonly Dictionary<string, BoVariable> m_VariablesByName = new Dictionary<string, BoVariable>();
 		private readonly List<int> m_VariableOrder = new List<int>();
 		private readonly Hashtable m_Cmds = new Hashtable();
 		private readonly List<BaseCmd> m_UploadCmds = new List<BaseCmd>();
@@ -205,6 +206,7 @@ namespace SELBERO.DTM.BusinessObject
 				m_VariableOrder.Add(id);
 			}
 			m_Variables[id] = var;
+			m_VariablesByName[var.Object.Name] = var;
 			return var.Object;
 		}
 
@@ -425,14 +427,9 @@ namespace SELBERO.DTM.BusinessObject
 
 		private BoVariable Find(string name)
 		{
-			foreach (BoVariable var in m_Variables.Values)
-			{
-				if (var.Object.Name == name)
-				{
-					return var;
-				}
-			}
-			return null;
+			BoVariable var;
+
+			return (name != null && m_VariablesByName.TryGetValue(name, out var)) ? var : null;
 		}
 
 		/// <summary>Sets a value from its text as the kind of value the variable holds.</summary>
