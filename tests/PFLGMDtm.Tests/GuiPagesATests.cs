@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using CWBaseDefinitions;
+using CWGenericSDKModule;
 using FrameStandIn;
 using SELBERO.BaseUI.GenericControl;
 using SELBERO.PF.BaseUi.UI.Controls;
@@ -122,6 +124,12 @@ namespace PFLGMDtm.Tests
 			Click("btClear", page);
 
 			Assert.Equal(1, grid.Rows.Count);
+
+			// A mode label table with an empty piece and a repeated key keeps its other entries.
+			ctrlEvents events = (ctrlEvents)grid.Parent;
+			int mode = (int)typeof(ctrlEvents).GetField("m_SDKModeVariableId", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(events);
+			((IXPLabelModuleObserverCallback)events).OnUpdate(mode, enumLabelModuleObserverType.CWM_LABELSTRING, "1=Single shot||3=Gone|3=Appeared");
+			Assert.Equal("Appeared", ((Hashtable)typeof(ctrlEvents).GetField("m_ModeHash", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(events))["3"]);
 		}
 
 		[Fact]

@@ -144,9 +144,10 @@ namespace SELBERO.PROTOCOL.IOLINK.Cmds
 					
 					temp.Value											= tempbyte;
 				}
+
+				retval													= true;
 			}
 
-			// Always returns false, even though the variables were set.
 			return retval;
 		}
 	}

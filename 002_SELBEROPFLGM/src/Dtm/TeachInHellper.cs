@@ -154,6 +154,8 @@ namespace SELBERO.PF.LGM.Dtm
                             this.m_Dtm.Delegates.DelegateStateChanged -= new DelegateStateChanged(OnStateChange);
                             this.m_Dtm.ActiveX.RemoveDelegate(OnActiveXChange);
                         }
+                        if (null != this.m_LocalControl)
+                            this.m_LocalControl.RemoveDelegate(LocalControl_Changed);
                     }
                     // Fields are cleared even when disposing is false, but only the disposing path
                     // detaches the handlers.
@@ -269,14 +271,16 @@ namespace SELBERO.PF.LGM.Dtm
                         case FDT_STATE.CONNECTED:
                             break;
                         case FDT_STATE.DEVICE_OPENING:
-                            // Each qualifying transition adds OnActiveXChange again, and Dispose
-                            // removes it only once.
+                            // Each qualifying transition takes OnActiveXChange off before adding
+                            // it, so it is added once and Dispose removes it.
                             if (
                                 (FDT_STATE.DISCONNECTED == oldState)
                                 || (FDT_STATE.CONNECTING == oldState)
                                 || (FDT_STATE.CONNECTED == oldState))
-
+                            {
+                                m_Dtm.ActiveX.RemoveDelegate(OnActiveXChange);
                                 m_Dtm.ActiveX.AddDelegate(OnActiveXChange);
+                            }
                             break;
                         case FDT_STATE.READY:
                         case FDT_STATE.CONNECTION_FAILED:

@@ -101,9 +101,8 @@ namespace SELBERO.PF.LGM.UI.Controls
     #endregion
 
     /// <summary>
-    /// Rebuilds a lookup table from "key=value|key=value" text. A piece without '=' throws
-    /// IndexOutOfRange, and a repeated key throws from Hashtable.Add, leaving the table only partly
-    /// filled because it was cleared first.
+    /// Rebuilds a lookup table from "key=value|key=value" text. A piece without '=' is skipped,
+    /// and a repeated key keeps its last value.
     /// </summary>
     private void UpdateItemList(Hashtable hash, string data)
     {
@@ -112,7 +111,10 @@ namespace SELBERO.PF.LGM.UI.Controls
       foreach(string pos in strPosition)
       {
         string[] strItem = pos.Split('=');
-        hash.Add(strItem[0], strItem[1]);
+        if (strItem.Length > 1)
+        {
+          hash[strItem[0]] = strItem[1];
+        }
       }
     }
 

@@ -121,9 +121,16 @@ namespace SELBERO.PF.LGM.UI.Controls
                 {
                     components.Dispose();
                 }
+                foreach (Image image in new Image[] { m_BackgroundImage, m_MeasurementModeImage, m_ObjectIdentificationImage })
+                {
+                    if (image != null)
+                    {
+                        image.Dispose();
+                    }
+                }
             }
-            // The managers are released on both the disposing and the finalizer path. Only the
-            // designer container is disposed, and only when disposing is true.
+            // The managers are released on both the disposing and the finalizer path. The
+            // designer container and the images are disposed only when disposing is true.
             m_ComponentManager = null;
             m_DisplayManager = null;
             base.Dispose(disposing);
@@ -252,12 +259,15 @@ namespace SELBERO.PF.LGM.UI.Controls
                                 destHeight = m_BlankingField2Position1 - m_BlankingField2Position2 + 1;
                             }
 
-                            // When field 1 already has a label, the field 2 label is checked
-                            // against it. The field 2 label is only clamped to the bottom edge
-                            // when it stands alone.
+                            // When field 1 already has a label, the field 2 label is clamped to
+                            // the bottom edge and then checked against it.
                             if (labelPosy1 != null)
                             {
                                 labelPosy2 = y1start + yMagnification * (destTop - destHeight / 2);
+                                if (labelPosy2 >= 363 - height)
+                                {
+                                    labelPosy2 = 363 - height;
+                                }
                                 // The two labels count as colliding when their centres are within
                                 // one font height of each other. In that case they are stacked
                                 // instead of drawn on top of each other.
@@ -303,6 +313,7 @@ namespace SELBERO.PF.LGM.UI.Controls
                             canvas.DrawString(m_BlankingField2, font, brush1, new PointF(97, (float)labelPosy2), format);
                         }
                     }
+                    format.Dispose();
                     //計測対象物
                     if (m_Position1 != m_Position2)
                     {
@@ -568,9 +579,7 @@ namespace SELBERO.PF.LGM.UI.Controls
                             m_ObjectIdentificationImage.Dispose();
                             m_ObjectIdentificationImage = null;
                         }
-                        // The image loading here is guarded by m_MeasurementMode, not by
-                        // m_ObjectIdentification.
-                        if (m_MeasurementMode >= 0)
+                        if (m_ObjectIdentification >= 0)
                         {
                             try
                             {

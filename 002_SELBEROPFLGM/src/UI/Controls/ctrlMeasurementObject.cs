@@ -104,6 +104,13 @@ namespace SELBERO.PF.LGM.UI.Controls
 				{
 					components.Dispose();
 				}
+				foreach (Image image in new Image[] { m_BackgroundImage, m_MeasurementModeImage, m_ObjectIdentificationImage })
+				{
+					if (image != null)
+					{
+						image.Dispose();
+					}
+				}
 			}
 			m_ComponentManager = null;
 			m_DisplayManager = null;
@@ -176,6 +183,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 					// This is the ascent of the font in pixels, rounded, plus one. It is used as
 					// the minimum vertical gap between millimetre labels.
 					TextHeight = (int)( DefaultFont.Size * FontFam.GetCellAscent(FontStyle.Regular) / FontFam.GetEmHeight(FontStyle.Regular) + 0.5) + 1;
+					FontFam.Dispose();
 
 					StringFormat TextGfxFormat = new StringFormat();
 					TextGfxFormat.Alignment = StringAlignment.Center;
@@ -244,9 +252,13 @@ namespace SELBERO.PF.LGM.UI.Controls
 							if (BlankingFieldLabelYPos != null)
 							{
 								BlankingField2LabelYPos = 103 + LogicalPxToMmFactor * (BlankingField2PosMmPos1 - (BlankingField2PosMmPos2 / 2));
+								if (BlankingField2LabelYPos >= (363 - TextHeightForAdjustment))
+								{
+									BlankingField2LabelYPos = 363 - TextHeightForAdjustment;
+								}
 
-								// This test is only done when field 1 has a label. Without field 1
-								// the second label is only clamped to the bottom edge.
+								// This test is only done when field 1 has a label, after the second
+								// label is clamped to the bottom edge as it is without field 1.
 								if (BlankingField2LabelYPos >= (BlankingFieldLabelYPos - TextHeightForAdjustment) && BlankingField2LabelYPos <= (BlankingFieldLabelYPos + TextHeightForAdjustment))
 								{
 									if (BlankingField2LabelYPos > BlankingFieldLabelYPos)
@@ -494,15 +506,15 @@ namespace SELBERO.PF.LGM.UI.Controls
 							}
 							break;
 						}
-						// Only in this mode are the raw object positions used unsorted, so a
-						// reversed pair gives a negative height for the range.
+						// The object positions may arrive in either order, so the smaller one is
+						// the lower end of the range.
 						case (int)enumLGMObjectIdentificationMode.OBJECT_DETECTION:
 						{
 							ObjectIdentRelevantValignLPos1 = 1;
 							ObjectIdentRelevantValignLPos2 = 1;
 
-							ObjectIdentRelevantPosMmPos1 = m_ObjectPosition1;
-							ObjectIdentRelevantPosMmPos2 = m_ObjectPosition2;
+							ObjectIdentRelevantPosMmPos1 = Math.Min(m_ObjectPosition1, m_ObjectPosition2);
+							ObjectIdentRelevantPosMmPos2 = Math.Max(m_ObjectPosition1, m_ObjectPosition2);
 							break;
 						}
 					}// End of "switch (m_ObjectIdentification)"
@@ -675,6 +687,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 							}
 						}
 					}
+					TextGfxFormat.Dispose();
 				}
 
 			}// End of "if (m_DeviceLength > 0)"
@@ -686,8 +699,7 @@ namespace SELBERO.PF.LGM.UI.Controls
 				Graph.DrawImage(m_ObjectIdentificationImage, new Rectangle(-160, 0, m_ObjectIdentificationImage.Width, m_ObjectIdentificationImage.Height));
 			}
 		}
-		// The font is created on every paint and released here. The FontFamily and StringFormat
-		// made above are not released here.
+		// The font is created on every paint and released here.
 		DefaultFont.Dispose();
 		}
 

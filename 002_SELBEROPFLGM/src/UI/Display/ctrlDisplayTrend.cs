@@ -583,11 +583,8 @@ namespace SELBERO.PF.LGM.UI.Display
 							case 7:
 								this.m_TimeIntervall = 1800000;
 								break;
-							// Case 8 yields 3200000 ms, not a whole multiple of the 1800000 ms
-							// step before it; do not assume the table follows a pattern when
-							// adding entries.
 							case 8:
-								this.m_TimeIntervall = 3200000;
+								this.m_TimeIntervall = 3600000;
 								break;
 							// Any cycle index outside 0..8 sets the interval to zero, so every
 							// live sample passes the throttle in AddDataToTrend.
@@ -739,7 +736,8 @@ namespace SELBERO.PF.LGM.UI.Display
 				}
 			}
 			// File data bypasses the throttle entirely, so a reloaded trend keeps every recorded
-			// point regardless of the current cycle setting.
+			// point regardless of the current cycle setting. A rejected line gives the stamp back.
+			DateTime lastupdate = m_LastUpdate;
 			if (fromfile == false)
 			{
 				// A sample with exactly the same timestamp as the last accepted one skips the
@@ -828,6 +826,7 @@ namespace SELBERO.PF.LGM.UI.Display
 				// btOpen_Click relies on 0 meaning "no point".
 				return time;
 			}
+			m_LastUpdate = lastupdate;
 			return 0;
 		}
 
