@@ -103,8 +103,9 @@ namespace PFLGMDtm.Tests
 			IoLinkCmdIdParameter cmd = new IoLinkCmdIdParameter(m_Bo, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10);
 			m_Bo.AddCmd(cmd, false, false, true);
 
-			m_Bo.OnTransactionResponse(Read(0, 0, 0, 0x0A, 0x1E, 0, 0x11, 0x42, 0x01, 0x00, 0x01, 0x10, 0x07, 0x05, 0, 0, 0, 0));
-			Assert.True(cmd.OnReadTransactionResponse(Read(0, 0, 0, 0x0A, 0x1E, 0, 0x11, 0x42, 0x01, 0x00, 0x01, 0x10, 0x07, 0x05, 0, 0, 0, 0)));
+			IOLinkReadTransactionInfo response = Read(0, 0, 0, 0x0A, 0x1E, 0, 0x11, 0x42, 0x01, 0x00, 0x01, 0x10, 0x07, 0x05, 0, 0, 0, 0);
+			m_Bo.OnTransactionResponse(response);
+			Assert.True(cmd.OnReadTransactionResponse(response));
 
 			Assert.Equal("1", Value(1));
 			Assert.Equal("0x0001", Value(2));
