@@ -59,13 +59,13 @@ namespace SELBERO.PROTOCOL.IOLINK.Cmds
 			}
 			else if (info is IOLinkReadTransactionInfo)
 			{
-				IOLinkReadTransactionInfo temp			= info as IOLinkReadTransactionInfo;
-				hashkey									= GetHashKey(temp.ReadIndex, temp.ReadSubIndex);
+				IOLinkReadTransactionInfo readinfo		= info as IOLinkReadTransactionInfo;
+				hashkey									= GetHashKey(readinfo.ReadIndex, readinfo.ReadSubIndex);
 			}
 			else if (info is IOLinkWriteTransactionInfo)
 			{
-				IOLinkWriteTransactionInfo temp			= info as IOLinkWriteTransactionInfo;
-				hashkey									= GetHashKey(temp.WriteIndex, temp.WriteSubIndex);
+				IOLinkWriteTransactionInfo writeinfo	= info as IOLinkWriteTransactionInfo;
+				hashkey									= GetHashKey(writeinfo.WriteIndex, writeinfo.WriteSubIndex);
 			}
 
 			// Returns an empty string for any other info type, which the callers treat as no

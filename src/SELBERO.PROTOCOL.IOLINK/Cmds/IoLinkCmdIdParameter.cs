@@ -52,97 +52,97 @@ namespace SELBERO.PROTOCOL.IOLINK.Cmds
 			{
 				int vendorid											= 0;
 				long deviceid											= 0;
-				string cyclestrvalue									= "";
+				string versionstr										= "";
 				byte tempbyte											= 0;
 				float tempfloat											= 0;
-				CWGenericDataType temp									= null;
+				CWGenericDataType data									= null;
 
 				// Vendor ID, big-endian from bytes 7 and 8, e.g. 0x01,0x2C gives 300 and "0x012C".
 				vendorid												= ToolFunctions.MakeWord(response[CSUBINDEX_VENDOR_ID1], response[CSUBINDEX_VENDOR_ID2]);
 
-				temp													= GetObject(CVARVENDORID);
-				if (temp != null)
+				data													= GetObject(CVARVENDORID);
+				if (data != null)
 				{
-					temp.Value											= vendorid.ToString();
+					data.Value											= vendorid.ToString();
 				}
 
-				temp													= GetObject(CVARVENDORIDHEX);
-				if (temp != null)
+				data													= GetObject(CVARVENDORIDHEX);
+				if (data != null)
 				{
-					temp.Value											= "0x" + vendorid.ToString("X4");
+					data.Value											= "0x" + vendorid.ToString("X4");
 				}
 
 				// Device ID is 24 bits from bytes 9 to 11, with the top byte forced to zero, e.g.
 				// 0x00,0x01,0x02 gives 258 and "0x000102".
 				deviceid												= ToolFunctions.MakeDWord(ToolFunctions.MakeWord(0x00, response[CSUBINDEX_DEVICE_ID1]), ToolFunctions.MakeWord(response[CSUBINDEX_DEVICE_ID2], response[CSUBINDEX_DEVICE_ID3]));
 
-				temp													= GetObject(CVARDEVICEID);
-				if (temp != null)
+				data													= GetObject(CVARDEVICEID);
+				if (data != null)
 				{
-					temp.Value											= deviceid.ToString();
+					data.Value											= deviceid.ToString();
 				}
 
-				temp													= GetObject(CVARDEVICEIDHEX);
-				if (temp != null)
+				data													= GetObject(CVARDEVICEIDHEX);
+				if (data != null)
 				{
-					temp.Value											= "0x" + deviceid.ToString("X6");
+					data.Value											= "0x" + deviceid.ToString("X6");
 				}
 
-				temp													= GetObject(CVARIOLINKPROTOCOLVERSION);
-				if (temp != null)
+				data													= GetObject(CVARIOLINKPROTOCOLVERSION);
+				if (data != null)
 				{
 					tempbyte											= response[CSUBINDEX_IOLINKPROTOCOLVERSION];
 
-					cyclestrvalue										= tempbyte.ToString("X2");
+					versionstr											= tempbyte.ToString("X2");
 					// Shows the two hex nibbles as major.minor, e.g. 0x11 gives "1.1".
-					cyclestrvalue										= cyclestrvalue.Substring(0, 1) + "." + cyclestrvalue.Substring(1, 1);
+					versionstr											= versionstr.Substring(0, 1) + "." + versionstr.Substring(1, 1);
 
-					temp.Value											= cyclestrvalue;
+					data.Value											= versionstr;
 				}
 
-				temp													= GetObject(CVARIOLINKMINCYLCETIME);
-				if (temp != null)
+				data													= GetObject(CVARIOLINKMINCYLCETIME);
+				if (data != null)
 				{
 					tempbyte											= response[CSUBINDEX_IOLINKMINCYLCETIME];
 					// Only the low 6 bits are kept and divided by 10, e.g. 0x0A gives "1.0".
 					tempfloat											= (tempbyte & 0x3F) / 10.0F;
 					
-					temp.Value											= tempfloat.ToString("0.0");
+					data.Value											= tempfloat.ToString("0.0");
 				}
 
-				temp													= GetObject(CVARIOLINKMASTERCYLCETIME);
-				if (temp != null)
+				data													= GetObject(CVARIOLINKMASTERCYLCETIME);
+				if (data != null)
 				{
 					tempbyte											= response[CSUBINDEX_IOLINKMASTERCYLCETIME];
 					tempfloat											= (tempbyte & 0x3F) / 10.0F;
 					
-					temp.Value											= tempfloat.ToString("0.0");
+					data.Value											= tempfloat.ToString("0.0");
 				}
 
-				temp													= GetObject(CVARIOLINKDATAINPUT);
-				if (temp != null)
+				data													= GetObject(CVARIOLINKDATAINPUT);
+				if (data != null)
 				{
 					// The low 5 bits give the data length, e.g. 0x43 gives 3.
 					tempbyte											= (byte)((response[CSUBINDEX_IOLINKDATAINPUT] & 0x1F));
 					
-					temp.Value											= tempbyte.ToString();
+					data.Value											= tempbyte.ToString();
 				}
 
-				temp													= GetObject(CVARIOLINKDATAOUTPUT);
-				if (temp != null)
+				data													= GetObject(CVARIOLINKDATAOUTPUT);
+				if (data != null)
 				{
 					tempbyte											= (byte)((response[CSUBINDEX_IOLINKDATAOUTPUT] & 0x1F));
 					
-					temp.Value											= tempbyte.ToString();
+					data.Value											= tempbyte.ToString();
 				}
 
-				temp													= GetObject(CVARIOLINKSIOSUPPORT);
-				if (temp != null)
+				data													= GetObject(CVARIOLINKSIOSUPPORT);
+				if (data != null)
 				{
 					// Bit 6 of the input byte gives 2 when it is set and 1 otherwise.
 					tempbyte											= (byte)(((response[CSUBINDEX_IOLINKDATAINPUT] & 0x40) != 0) ? 2 : 1);
 					
-					temp.Value											= tempbyte;
+					data.Value											= tempbyte;
 				}
 
 				retval													= true;

@@ -43,10 +43,10 @@ namespace SELBERO.PROTOCOL.IOLINK.Cmds
 			data								= GetObject(0);
 			if (data != null)
 			{
-				int temp						= data.Int;
+				int value						= data.Int;
 
-				retval[0]						= ToolFunctions.HighByte(temp);
-				retval[1]						= ToolFunctions.LowByte(temp);
+				retval[0]						= ToolFunctions.HighByte(value);
+				retval[1]						= ToolFunctions.LowByte(value);
 			}
 
 			return retval;

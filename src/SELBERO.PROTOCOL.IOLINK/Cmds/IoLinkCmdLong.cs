@@ -43,17 +43,17 @@ namespace SELBERO.PROTOCOL.IOLINK.Cmds
 			if (data != null)
 			{
 				// Convert.ToInt64 throws when the string is not a number.
-				long temp						= System.Convert.ToInt64(data.String);
-				int temp2						= 0;
+				long value						= System.Convert.ToInt64(data.String);
+				int word						= 0;
 				
-				temp2							= ToolFunctions.HighWord(temp);
+				word							= ToolFunctions.HighWord(value);
 
-				retval[0]						= ToolFunctions.HighByte(temp2);
-				retval[1]						= ToolFunctions.LowByte(temp2);
+				retval[0]						= ToolFunctions.HighByte(word);
+				retval[1]						= ToolFunctions.LowByte(word);
 
-				temp2							= ToolFunctions.LowWord(temp);
-				retval[2]						= ToolFunctions.HighByte(temp2);
-				retval[3]						= ToolFunctions.LowByte(temp2);
+				word							= ToolFunctions.LowWord(value);
+				retval[2]						= ToolFunctions.HighByte(word);
+				retval[3]						= ToolFunctions.LowByte(word);
 			}
 
 			return retval;

@@ -34,29 +34,29 @@ namespace SELBERO.PROTOCOL.IOLINK.Communication
 		/// </summary>
 		private void SaveEvents(ArrayList list)
 		{
-			StringBuilder retval										= null;
-			IoLinkEventData story										= null;
+			StringBuilder history										= null;
+			IoLinkEventData eventdata									= null;
 			int i;
 
 			lock (this)
 			{
-				retval													= new StringBuilder();
+				history													= new StringBuilder();
 
-				story													= null;
+				eventdata												= null;
 				for (i = 0; i < list.Count; i++)
 				{
-					story												= list[i] as IoLinkEventData;
+					eventdata											= list[i] as IoLinkEventData;
 
 					// Entries that are not IoLinkEventData are added as null, and serializing them
 					// below would throw.
-					m_EventList.Add(story);
+					m_EventList.Add(eventdata);
 				}
 
 				for (i = 0; i < m_EventList.Count; i++)
 				{
-					story												= m_EventList[i] as IoLinkEventData;
-					retval.Append(story.Serialize());
-					retval.Append("\n");
+					eventdata											= m_EventList[i] as IoLinkEventData;
+					history.Append(eventdata.Serialize());
+					history.Append("\n");
 				}
 			}
 
@@ -64,7 +64,7 @@ namespace SELBERO.PROTOCOL.IOLINK.Communication
 			// consistent snapshot.
 			if (m_EventVariable != null)
 			{
-				m_EventVariable.Value									= retval.ToString();
+				m_EventVariable.Value									= history.ToString();
 			}
 		}
 
