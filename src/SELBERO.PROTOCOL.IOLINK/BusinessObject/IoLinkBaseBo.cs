@@ -82,7 +82,6 @@ namespace SELBERO.PROTOCOL.IOLINK.BusinessObject
             // command can match it.
             if (fcommandid != "")
             {
-                baseCmd = null;
                 baseCmd = (BaseCmd)GetCmd(fcommandid);
 
                 if (baseCmd != null)

@@ -42,9 +42,7 @@ namespace SELBERO.PROTOCOL.IOLINK.Cmds
 
 		public static string GetHashKey(enumIOLinkDirection direction)
 		{
-			string hashkey								= "PROCESSDATA_" + direction.ToString();
-
-			return hashkey;
+			return "PROCESSDATA_" + direction.ToString();
 		}
 
 		public static string GetHashKey(BaseTransactionInfo info)
@@ -176,13 +174,11 @@ namespace SELBERO.PROTOCOL.IOLINK.Cmds
 
                 if (info is IOLinkReadTransactionInfo)
                 {
-                    IOLinkReadTransactionInfo temp      = info as IOLinkReadTransactionInfo;
-                    data                                = temp.DataResponse;
+                    data                                = (info as IOLinkReadTransactionInfo).DataResponse;
                 }
                 else
                 {
-                    IOLinkReadProcessDataInfo temp      = info as IOLinkReadProcessDataInfo;
-                    data                                = temp.DataResponse;
+                    data                                = (info as IOLinkReadProcessDataInfo).DataResponse;
                 }
 
                 if (data != null)
