@@ -91,7 +91,7 @@ namespace SELBERO.PF.LGM.Cmds
 				obj = GetObject(CVARSWITCHINGSIGNALOFFDELAY);
 				if (obj != null)
 				{
-					obj.Value = (int)response[12] * 5;
+					obj.Value = response[12] * 5;
 				}
 
 				ret = true;

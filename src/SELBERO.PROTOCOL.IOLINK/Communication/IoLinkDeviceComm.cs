@@ -168,7 +168,7 @@ namespace SELBERO.PROTOCOL.IOLINK.Communication
 			}
 			else if (TInfo is IOLinkUnsubscribeRequestInfo)														// Unsubscribe für Eventhistory antwort
 			{
-				((SELBERO.PROTOCOL.IOLINK.Dtm.IoLinkDeviceDTM)DTMModule).DoPrepareToReleaseCommunication();
+				((IoLinkDeviceDTM)DTMModule).DoPrepareToReleaseCommunication();
 			}
 		}
 	}
