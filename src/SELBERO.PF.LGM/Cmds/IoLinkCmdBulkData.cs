@@ -7,6 +7,7 @@ using SELBERO.DTM.BusinessObject;
 using SELBERO.DTM.General;
 using SELBERO.DTM.Resource;
 using SELBERO.PROTOCOL.IOLINK.Cmds;
+using SELBERO.PF.LGM.Dtm;
 
 namespace SELBERO.PF.LGM.Cmds
 {
@@ -213,7 +214,7 @@ namespace SELBERO.PF.LGM.Cmds
 				obj = GetObject(CVARSWITCHINGSIGNALLED);
 				if (obj != null)
 				{
-					obj.Value = (value == 0) ? 0 : 1;
+					obj.Value = (value == 0) ? 0 : (int)enumLGMSwitchingSignalLed.SSL_SWITCHINGSIGNALLED_YELLOW;
 				}
 				
 				// Multi-byte values in this block are low byte first, the opposite order to the

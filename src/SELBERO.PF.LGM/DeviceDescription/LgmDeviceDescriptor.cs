@@ -5,6 +5,7 @@ using CWGenericBase;
 using SELBERO.DTM;
 using SELBERO.DTM.General;
 using SELBERO.DTM.DeviceDescription;
+using SELBERO.PF.LGM.Dtm;
 
 namespace SELBERO.PF.LGM.DeviceDescription
 {
@@ -18,11 +19,11 @@ namespace SELBERO.PF.LGM.DeviceDescription
 		private int m_DeviceLength = 0;
 		private string m_HelpFilename = "";
 		private string m_DefHelpFilename = "";
-		private byte m_IoLinkVendorId1 = 0;
-		private byte m_IoLinkVendorId2 = 1;
-		private byte m_IoLinkDeviceId1 = 16;
-		private byte m_IoLinkDeviceId2 = 7;
-		private byte m_IoLinkDeviceId3 = 5;
+		private byte m_IoLinkVendorId1 = DtmConsts.CDEV_VENDORID1;
+		private byte m_IoLinkVendorId2 = DtmConsts.CDEV_VENDORID2;
+		private byte m_IoLinkDeviceId1 = DtmConsts.CDEV_DEVICEID1;
+		private byte m_IoLinkDeviceId2 = DtmConsts.CDEV_DEVICEID2;
+		private byte m_IoLinkDeviceId3 = DtmConsts.CDEV_DEVICEID3;
 		
 		public LgmDeviceDescriptor(CWTracer tracer, XmlElement deviceelement,
 			String datapath) : base(tracer, deviceelement, datapath)
