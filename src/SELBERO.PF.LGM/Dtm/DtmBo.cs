@@ -395,75 +395,75 @@ namespace SELBERO.PF.LGM.Dtm
                 this.AddCyclicDataReader(new SELBERO.DTM.Communication.CyclicCmdReader(this.DTMModule, cmd, 200, false));
 
                 // Identification strings
-                this.AddCmd(new IoLinkCmdString(this, (ushort)18, (int)VAR.VarDeviceProductName), false, false, true);
-                this.AddCmd(new IoLinkCmdString(this, (ushort)16, (int)VAR.VarDeviceManufacturer), false, false, true);
-                this.AddCmd(new IoLinkCmdString(this, (ushort)20, (int)VAR.VarDeviceFamily), false, false, true);
-                this.AddCmd(new IoLinkCmdString(this, (ushort)19, (int)VAR.VarDevicePartNumber), false, false, true);
-                this.AddCmd(new IoLinkCmdString(this, (ushort)21, (int)VAR.VarDeviceSerial), false, false, true);
+                this.AddCmd(new IoLinkCmdString(this, DtmConsts.CINDEX_PRODUCTNAME, (int)VAR.VarDeviceProductName), false, false, true);
+                this.AddCmd(new IoLinkCmdString(this, DtmConsts.CINDEX_VENDOR, (int)VAR.VarDeviceManufacturer), false, false, true);
+                this.AddCmd(new IoLinkCmdString(this, DtmConsts.CINDEX_PRODUCTTEXT, (int)VAR.VarDeviceFamily), false, false, true);
+                this.AddCmd(new IoLinkCmdString(this, DtmConsts.CINDEX_PRODUCTID, (int)VAR.VarDevicePartNumber), false, false, true);
+                this.AddCmd(new IoLinkCmdString(this, DtmConsts.CINDEX_SERIALNUMBER, (int)VAR.VarDeviceSerial), false, false, true);
 
                 // Index 0 fills both the decimal and hex forms of the vendor and device IDs
                 // together with the communication parameters.
-                this.AddCmd(new IoLinkCmdIdParameter(this, (ushort)0, (int)VAR.VarVendorId, (int)VAR.VarVendorIdHex, (int)VAR.VarDeviceId, (int)VAR.VarDeviceIdHex, (int)VAR.VarIOLinkProtocolVersion, (int)VAR.VarIOLinkMinCylceTime, (int)VAR.VarIOLinkMasterCylceTime, (int)VAR.VarIOLinkDataInput, (int)VAR.VarIOLinkDataOutput, (int)VAR.VarIOLinkSIOSupport), false, false, true);
+                this.AddCmd(new IoLinkCmdIdParameter(this, DtmConsts.CINDEX_STANDARD, (int)VAR.VarVendorId, (int)VAR.VarVendorIdHex, (int)VAR.VarDeviceId, (int)VAR.VarDeviceIdHex, (int)VAR.VarIOLinkProtocolVersion, (int)VAR.VarIOLinkMinCylceTime, (int)VAR.VarIOLinkMasterCylceTime, (int)VAR.VarIOLinkDataInput, (int)VAR.VarIOLinkDataOutput, (int)VAR.VarIOLinkSIOSupport), false, false, true);
 
-                this.AddCmd(new IoLinkCmdString(this, (ushort)24, (int)VAR.VarTag), true, true, false);
-                this.AddCmd(new IoLinkCmdLong(this, (ushort)192, (int)VAR.VarUserCode1), true, true, false);
-                this.AddCmd(new IoLinkCmdInt(this, (ushort)193, (int)VAR.VarUserCode2), true, true, false);
+                this.AddCmd(new IoLinkCmdString(this, DtmConsts.CINDEX_APPLICATIONSPECIFICNAME, (int)VAR.VarTag), true, true, false);
+                this.AddCmd(new IoLinkCmdLong(this, DtmConsts.CINDEX_USERTAG1, (int)VAR.VarUserCode1), true, true, false);
+                this.AddCmd(new IoLinkCmdInt(this, DtmConsts.CINDEX_USERTAG2, (int)VAR.VarUserCode2), true, true, false);
                 
-                m_CmdLocatorIndication = new IoLinkCmdByte(this, (ushort)127, (int)VAR.VarLocatorIndication);
+                m_CmdLocatorIndication = new IoLinkCmdByte(this, DtmConsts.CINDEX_LOCATORINDICATION, (int)VAR.VarLocatorIndication);
                 this.AddCmd(m_CmdLocatorIndication, true, false, true);
 
-                this.AddCmd(new IoLinkCmdLong(this, (ushort)224, (int)VAR.VarOperationHours), false, false, true);
-                this.AddCmd(new IoLinkCmdByte(this, (ushort)225, (int)VAR.VarTemperatureIndicator), false, false, true);
+                this.AddCmd(new IoLinkCmdLong(this, DtmConsts.CINDEX_OPERATIONHOURS, (int)VAR.VarOperationHours), false, false, true);
+                this.AddCmd(new IoLinkCmdByte(this, DtmConsts.CINDEX_TEMPERATUREINDICATOR, (int)VAR.VarTemperatureIndicator), false, false, true);
 
                 // The operation mode command on index 96 carries four variables together. The
                 // single-byte commands below reach individual subindexes of the same index.
-                this.AddCmd(new IoLinkCmdOperationMode(this, 96, (int)VAR.VarMeasurementValueMode, (int)VAR.VarBlankingField1Mode, (int)VAR.VarBlankingField2Mode, (int)VAR.VarObjectIdentificationMode), true, true, true);
+                this.AddCmd(new IoLinkCmdOperationMode(this, DtmConsts.CINDEX_OPERATIONMODE, (int)VAR.VarMeasurementValueMode, (int)VAR.VarBlankingField1Mode, (int)VAR.VarBlankingField2Mode, (int)VAR.VarObjectIdentificationMode), true, true, true);
                 // Subindex 1 of index 96 holds the object identification mode alone. This command
                 // is kept in a field for the teach-in helper and registered with all flags false.
-                m_CmdObjectIdentificationMode = new IoLinkCmdByte(this, (ushort)96, (byte)1, (int)VAR.VarObjectIdentificationMode);
+                m_CmdObjectIdentificationMode = new IoLinkCmdByte(this, DtmConsts.CINDEX_OPERATIONMODE, 1, (int)VAR.VarObjectIdentificationMode);
                 this.AddCmd(m_CmdObjectIdentificationMode, false, false, false);
 
                 // Subindexes 10 and 11 of index 96 hold the two blanking field modes. These
                 // commands exist so the teach-in helper can write each mode on its own.
-                m_CmdBlankingField1Mode = new IoLinkCmdByte(this, (ushort)96, (byte)10, (int)VAR.VarBlankingField1Mode);
+                m_CmdBlankingField1Mode = new IoLinkCmdByte(this, DtmConsts.CINDEX_OPERATIONMODE, 10, (int)VAR.VarBlankingField1Mode);
                 this.AddCmd(m_CmdBlankingField1Mode, false, false, false);
-                m_CmdBlankingField2Mode = new IoLinkCmdByte(this, (ushort)96, (byte)11, (int)VAR.VarBlankingField2Mode);
+                m_CmdBlankingField2Mode = new IoLinkCmdByte(this, DtmConsts.CINDEX_OPERATIONMODE, 11, (int)VAR.VarBlankingField2Mode);
                 this.AddCmd(m_CmdBlankingField2Mode, false, false, false);
 
                 // The object identification and blanking field commands are kept in fields because
                 // the teach-in helper writes them directly.
-                m_CmdObjectIdentification = new IoLinkCmdObjectIdentification(this, 64, (int)VAR.VarObjectPosition1, (int)VAR.VarObjectPosition2, (int)VAR.VarGapPosition1, (int)VAR.VarGapPosition2, (int)VAR.VarObjectTolerance, (int)VAR.VarGapTolerance, (int)VAR.VarGapCoverage);
+                m_CmdObjectIdentification = new IoLinkCmdObjectIdentification(this, DtmConsts.CINDEX_OBJECTIDENTIFICATION, (int)VAR.VarObjectPosition1, (int)VAR.VarObjectPosition2, (int)VAR.VarGapPosition1, (int)VAR.VarGapPosition2, (int)VAR.VarObjectTolerance, (int)VAR.VarGapTolerance, (int)VAR.VarGapCoverage);
                 this.AddCmd(m_CmdObjectIdentification, true, true, true);
 
-                m_CmdBlankingField1 = new IoLinkCmdBlankingField(this, 73, (int)VAR.VarBlankingField1Position1, (int)VAR.VarBlankingField1Position2, (int)VAR.VarBlankingField1Tolerance);
+                m_CmdBlankingField1 = new IoLinkCmdBlankingField(this, DtmConsts.CINDEX_BLANKINGFIELD1, (int)VAR.VarBlankingField1Position1, (int)VAR.VarBlankingField1Position2, (int)VAR.VarBlankingField1Tolerance);
                 this.AddCmd(m_CmdBlankingField1, true, true, true);
-                m_CmdBlankingField2 = new IoLinkCmdBlankingField(this, 74, (int)VAR.VarBlankingField2Position1, (int)VAR.VarBlankingField2Position2, (int)VAR.VarBlankingField2Tolerance);
+                m_CmdBlankingField2 = new IoLinkCmdBlankingField(this, DtmConsts.CINDEX_BLANKINGFIELD2, (int)VAR.VarBlankingField2Position1, (int)VAR.VarBlankingField2Position2, (int)VAR.VarBlankingField2Tolerance);
                 this.AddCmd(m_CmdBlankingField2, true, true, true);
 
-                this.AddCmd(new IoLinkCmdByte(this, (ushort)97, (int)VAR.VarBeamMode), true, true, false);
-                this.AddCmd(new IoLinkCmdByte(this, (ushort)98, (int)VAR.VarDetectionReference), true, true, false);
-                this.AddCmd(new IoLinkCmdByte(this, (ushort)99, (int)VAR.VarSmallObjectSuppression), true, true, false);
-                this.AddCmd(new IoLinkCmdByte(this, (ushort)80, (int)VAR.VarSignalThreshold), true, true, false);
-                this.AddCmd(new IoLinkCmdByte(this, (ushort)81, (int)VAR.VarSignalHysteresis), true, true, false);
-                this.AddCmd(new IoLinkCmdByte(this, (ushort)85, (int)VAR.VarStabilityControlThreshold), true, true, false);
+                this.AddCmd(new IoLinkCmdByte(this, DtmConsts.CINDEX_BEAMMODE, (int)VAR.VarBeamMode), true, true, false);
+                this.AddCmd(new IoLinkCmdByte(this, DtmConsts.CINDEX_DETECTIONREFERENCE, (int)VAR.VarDetectionReference), true, true, false);
+                this.AddCmd(new IoLinkCmdByte(this, DtmConsts.CINDEX_SMALLOBJECTSUPPRESSION, (int)VAR.VarSmallObjectSuppression), true, true, false);
+                this.AddCmd(new IoLinkCmdByte(this, DtmConsts.CINDEX_SIGNALTHRESHOLD, (int)VAR.VarSignalThreshold), true, true, false);
+                this.AddCmd(new IoLinkCmdByte(this, DtmConsts.CINDEX_SIGNALHYSTERESIS, (int)VAR.VarSignalHysteresis), true, true, false);
+                this.AddCmd(new IoLinkCmdByte(this, DtmConsts.CINDEX_STABILITYCONTROLTHRESHOLD, (int)VAR.VarStabilityControlThreshold), true, true, false);
 
                 // The teach mode command is registered with all flags false. It is written only
                 // through the teach-in helper.
-                cmd = new IoLinkCmdByte(this, (ushort)104, (int)VAR.VarTeachMode);
+                cmd = new IoLinkCmdByte(this, DtmConsts.CINDEX_TEACHMODE, (int)VAR.VarTeachMode);
                 m_CmdTeachMode = cmd;
                 this.AddCmd(cmd, false, false, false);
 
-                cmd = new IoLinkCmdOutputMode(this, 112, (int)VAR.VarStabilityControlPolarity, (int)VAR.VarSwitchingSignalPolarity, (int)VAR.VarOutputType, (int)VAR.VarSwitchingSignalOffDelay);
+                cmd = new IoLinkCmdOutputMode(this, DtmConsts.CINDEX_OUTPUTMODE, (int)VAR.VarStabilityControlPolarity, (int)VAR.VarSwitchingSignalPolarity, (int)VAR.VarOutputType, (int)VAR.VarSwitchingSignalOffDelay);
                 this.AddCmd(cmd, true, true, true);
-                cmd = new IoLinkCmdEventConfiguration(this, 116, (int)VAR.VarEventParameterChanged, (int)VAR.VarEventStabilityAlarm, (int)VAR.VarEventPowerSafeMode, (int)VAR.VarEventTestMode, (int)VAR.VarEventOvertemperature);
+                cmd = new IoLinkCmdEventConfiguration(this, DtmConsts.CINDEX_EVENTCONFIGURATION, (int)VAR.VarEventParameterChanged, (int)VAR.VarEventStabilityAlarm, (int)VAR.VarEventPowerSafeMode, (int)VAR.VarEventTestMode, (int)VAR.VarEventOvertemperature);
                 this.AddCmd(cmd, true, true, false);
 
-                this.AddCmd(new IoLinkCmdByte(this, (ushort)113, (int)VAR.VarLocalControl), true, true, true);
+                this.AddCmd(new IoLinkCmdByte(this, DtmConsts.CINDEX_LOCALCONTROLELEMENTS, (int)VAR.VarLocalControl), true, true, true);
                 // Device characteristics, hardware revision and firmware revision are read through
                 // commands with the second flag false, unlike the writable parameters.
-                this.AddCmd(new IoLinkCmdDeviceCharacteristics(this, 232, (int)VAR.VarBeamCount, (int)VAR.VarBeamSpacing, (int)VAR.VarDetectionField), true, false, true);
-                this.AddCmd(new IoLinkCmdString(this, (ushort)22, (int)VAR.VarHardwareRevision), true, false, true);
-                this.AddCmd(new IoLinkCmdString(this, (ushort)23, (int)VAR.VarFirmwareRevision), true, false, true);
+                this.AddCmd(new IoLinkCmdDeviceCharacteristics(this, DtmConsts.CINDEX_DEVICECHARACTERESTIC, (int)VAR.VarBeamCount, (int)VAR.VarBeamSpacing, (int)VAR.VarDetectionField), true, false, true);
+                this.AddCmd(new IoLinkCmdString(this, DtmConsts.CINDEX_HARDWAREVERSION, (int)VAR.VarHardwareRevision), true, false, true);
+                this.AddCmd(new IoLinkCmdString(this, DtmConsts.CINDEX_FIRMWAREVERSION, (int)VAR.VarFirmwareRevision), true, false, true);
 
                 // Special handling for teach-in methods
                 m_TeachInHelper = new TeachInHellper(this.DTMModule, m_CmdTeachMode, m_CmdBlankingField1, m_CmdBlankingField2, m_CmdObjectIdentification, m_CmdObjectIdentificationMode, m_CmdBlankingField1Mode, m_CmdBlankingField2Mode);
@@ -735,9 +735,9 @@ namespace SELBERO.PF.LGM.Dtm
                                 // by that same index and byte, so both places must change
                                 // together.
                                 byte[] dat = new byte[1];
-                                dat[0] = 0x82;
+                                dat[0] = DtmConsts.CCMD_RETOREFACTORYSETTINGS;
                                 // System command index
-                                ((DtmComm)this.CommModule).TransactionRequest(CWIoLinkCommunication.IOLinkWriteTransactionInfo.MakeWriteTransaction(this.CommModule.CommunicationReference, (ushort)2, 0, dat), this);
+                                ((DtmComm)this.CommModule).TransactionRequest(CWIoLinkCommunication.IOLinkWriteTransactionInfo.MakeWriteTransaction(this.CommModule.CommunicationReference, DtmConsts.CINDEX_SYSTEMCOMMAND, 0, dat), this);
                             }
                         }
                         break;
@@ -787,10 +787,10 @@ namespace SELBERO.PF.LGM.Dtm
                 switch (transResult.WriteIndex)
                 {
                     // System command index
-                    case 2:
+                    case DtmConsts.CINDEX_SYSTEMCOMMAND:
                         {
                             // Restore Factory Settings
-                            if (transResult.DataRequest[0] == 0x82)
+                            if (transResult.DataRequest[0] == DtmConsts.CCMD_RETOREFACTORYSETTINGS)
                             {
                                 // No Communication Error (CWIoLinkCommError.CWCOMMERROR_ON_NOERROR) and No IO-Link Error (0x00 = No Error)
                                 if (transResult.CommError == CWIoLinkCommunication.CWIOLinkCommError.CWCOMMERROR_ON_NOERROR && transResult.IoLinkErrorCode == 0x00)
