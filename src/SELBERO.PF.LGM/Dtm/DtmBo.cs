@@ -378,7 +378,7 @@ namespace SELBERO.PF.LGM.Dtm
                 this.AddObjectInt((int)VAR.VarIOLinkSIOSupport, 0, "", PERSISTENT.PERSISTENT_DEVICE, true, null, enumReadOnlyHandling.set_readOnly, false, false, 0);
 
                 //Hidden Variables
-                this.AddObjectInt((int)VAR.VarDtmVersion, "1.0.2.5", "", PERSISTENT.PERSISTENT_DEVICE, true, null, false);
+                this.AddObjectInt((int)VAR.VarDtmVersion, DtmConsts.CDEV_VERSION, "", PERSISTENT.PERSISTENT_DEVICE, true, null, false);
                 this.AddObjectInt((int)VAR.VarDtmBuildDate, DtmConsts.CDEV_DATE.ToShortDateString(), "", PERSISTENT.PERSISTENT_DEVICE, true, null, false);
 
                 IoLinkBaseCmd cmd = null;
