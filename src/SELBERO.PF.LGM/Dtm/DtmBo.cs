@@ -867,7 +867,7 @@ namespace SELBERO.PF.LGM.Dtm
                 {
                     // The stability control reference follows the signal threshold only as a flag.
                     // A threshold of 0 gives 0, and any other value, including negatives, gives 1.
-                    reference.Value = (Changed.Int == (int)0) ? (int)0 : (int)1;
+                    reference.Value = (Changed.Int == 0) ? 0 : 1;
                 }
                 Tracer.TraceOut();
             }

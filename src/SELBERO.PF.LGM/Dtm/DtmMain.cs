@@ -454,7 +454,7 @@ namespace SELBERO.PF.LGM.Dtm
 					// The device type id is a double word built from a zero byte and the three
 					// device id bytes, so only 24 bits carry the id; GetDTMInfo builds the same
 					// value.
-					c_strReturn += "     <IdTypeID fdt:deviceTypeId=\"" + ToolFunctions.MakeDWord(ToolFunctions.MakeWord((byte)(0), c_csmPFDD.IoLinkDeviceId1), ToolFunctions.MakeWord(c_csmPFDD.IoLinkDeviceId2, c_csmPFDD.IoLinkDeviceId3)).ToString() + "\"/>\n";
+					c_strReturn += "     <IdTypeID fdt:deviceTypeId=\"" + ToolFunctions.MakeDWord(ToolFunctions.MakeWord(0, c_csmPFDD.IoLinkDeviceId1), ToolFunctions.MakeWord(c_csmPFDD.IoLinkDeviceId2, c_csmPFDD.IoLinkDeviceId3)).ToString() + "\"/>\n";
 
 					// Each remaining field matches any value through ".*", so only the
 					// manufacturer and device type ids decide whether a device fits.
