@@ -749,19 +749,19 @@ namespace SELBERO.PF.LGM.Dtm
                         ((IoLinkDeviceComm)this.CommModule).ClearEventList();
                         break;
                     case (int)VAR.VarSwitchingSignalOffDelay:
-                        CWGenericBase.CWGenericDataType toObj = this.GetObject(DATASET.DATASET_FDT, (int)VAR.VarSwitchingSignalOffDelay);
-                        int toVal = toObj.Int;
+                        CWGenericBase.CWGenericDataType offDelayObj = this.GetObject(DATASET.DATASET_FDT, (int)VAR.VarSwitchingSignalOffDelay);
+                        int offDelay = offDelayObj.Int;
                         // Rounds the off delay up to the next multiple of 5 using integer
                         // division. For example, 12 gives (12 + 4) / 5 * 5 = 15, 15 stays 15, and
                         // 16 gives 20. Division truncates toward zero, so -3 gives 1 / 5 * 5 = 0.
                         // The value is written back only when rounding changed it, so a value that
                         // is already a multiple of 5 causes no second write.
-                        if ((toVal + 4) / 5 * 5 != toVal)
+                        if ((offDelay + 4) / 5 * 5 != offDelay)
                         {
                             // Writes the rounded value into the same FDT object the GUI just
                             // changed. Any change handling on that object therefore sees the
                             // corrected value, not the typed one.
-                            toObj.Value = (toVal + 4) / 5 * 5;
+                            offDelayObj.Value = (offDelay + 4) / 5 * 5;
                         }
                         break;
                     default:

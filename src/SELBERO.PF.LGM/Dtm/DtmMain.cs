@@ -403,9 +403,9 @@ namespace SELBERO.PF.LGM.Dtm
 				c_xmlNode = c_csmFDTXML.SelectSingleNode("//x:FDT/x:DtmDevice/@fdt:tag");
 				if (c_xmlNode != null)
 				{
-					CWGenericDataType c_gdtAnyObj = ((DtmBo)BOModule).GetObject(CWBaseDefinitions.DATASET.CLIENT, (int)VAR.VarTag);
-					c_gdtAnyObj.Value = c_xmlNode.InnerText;
-					c_gdtAnyObj.Status = CWBaseDefinitions.OBJECT_STATUS.CALCULATED;
+					CWGenericDataType c_gdtTag = ((DtmBo)BOModule).GetObject(CWBaseDefinitions.DATASET.CLIENT, (int)VAR.VarTag);
+					c_gdtTag.Value = c_xmlNode.InnerText;
+					c_gdtTag.Status = CWBaseDefinitions.OBJECT_STATUS.CALCULATED;
 				}
 
 				// The tag is written before this call, so it is already in place while the base

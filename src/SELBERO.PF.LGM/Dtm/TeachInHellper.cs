@@ -234,23 +234,23 @@ namespace SELBERO.PF.LGM.Dtm
             /// </summary>
             private void LocalControl_Changed(CWGenericDataType obj)
             {
-                HANDLING retval = HANDLING.FORCE_OFF;
+                HANDLING handling = HANDLING.FORCE_OFF;
                 if (m_State == enumState.Idle)
                 {
-                    retval = HANDLING.FORCE_READ;
+                    handling = HANDLING.FORCE_READ;
                 }
                 else
                 {
-                    retval = HANDLING.FORCE_OFF;
+                    handling = HANDLING.FORCE_OFF;
                 }
                 // Compares the control value with the int of Idle, which is 0 because Idle is the
                 // first enum member.
                 if (obj.Int != (int)enumState.Idle)
                 {
-                    retval = HANDLING.FORCE_OFF;
+                    handling = HANDLING.FORCE_OFF;
                 }
-                m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTI).Handling = retval;
-                m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInLocalTI).Handling = retval;
+                m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTI).Handling = handling;
+                m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInLocalTI).Handling = handling;
             }
 
             private int m_GuiCount = 0;
@@ -336,7 +336,7 @@ namespace SELBERO.PF.LGM.Dtm
             internal void SetState(enumState newstate)
             {
                 bool bChanged = false;
-                HANDLING retval = HANDLING.FORCE_OFF;
+                HANDLING handling = HANDLING.FORCE_OFF;
                 lock (this)
                 {
                     if (this.m_State != newstate)
@@ -357,29 +357,29 @@ namespace SELBERO.PF.LGM.Dtm
                     m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTIActive).Validity = false;
                     if(newstate == enumState.Idle)
                     {
-                        retval = HANDLING.FORCE_READ;
+                        handling = HANDLING.FORCE_READ;
                     }
                     else
                     {
-                        retval = HANDLING.FORCE_OFF;
+                        handling = HANDLING.FORCE_OFF;
                     }
-                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInObjectTI).Handling = retval;
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInObjectTI).Handling = handling;
                     // This later gets overwritten by the line that sets ButtonTeachInBlankingLocalTI
                     // again below.
-                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTI).Handling = retval;
-                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingBlankTI).Handling = retval;
-                    if(retval == HANDLING.FORCE_READ)
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTI).Handling = handling;
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingBlankTI).Handling = handling;
+                    if(handling == HANDLING.FORCE_READ)
                     {
-                        CWGenericDataType cont = m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.VarLocalControl);
+                        CWGenericDataType localControl = m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.VarLocalControl);
                         // A local teach control value of 1 keeps the local description buttons off
                         // even when Idle.
-                        if(cont.Int == 1)
+                        if(localControl.Int == 1)
                         {
-                            retval = HANDLING.FORCE_OFF;
+                            handling = HANDLING.FORCE_OFF;
                         }
                     }
-                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInLocalTI).Handling = retval;
-                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTI).Handling = retval;
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInLocalTI).Handling = handling;
+                    m_Bo.GetObject(DATASET.DATASET_FDT, (int)VAR.ButtonTeachInBlankingLocalTI).Handling = handling;
                     bool ret = false;
                     switch (newstate)
                     {
