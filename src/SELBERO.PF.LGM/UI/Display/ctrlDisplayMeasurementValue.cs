@@ -829,9 +829,9 @@ namespace SELBERO.PF.LGM.UI.Display
             // The buttons sit on three different panels, so WinForms does not group them as one
             // radio set; exclusivity across all modes is enforced here by hand through
             // m_FunctionList.
-            PFRadioButton combo = sender as PFRadioButton;
+            PFRadioButton prbSender = sender as PFRadioButton;
 
-            if (combo != null && combo.Checked)
+            if (prbSender != null && prbSender.Checked)
             {
                 foreach (PFRadioButton button in m_FunctionList)
                 {
