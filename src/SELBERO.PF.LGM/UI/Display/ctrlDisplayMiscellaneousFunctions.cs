@@ -547,7 +547,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // 
          // ctrlLocalControl
          //         
-         this.ctrlLocalControl.AccessType = ((SDKTYPELIBLib.enumSDKAccessType)(1));
+         this.ctrlLocalControl.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
          this.ctrlLocalControl.AutoWrite = true;
          this.ctrlLocalControl.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
          this.ctrlLocalControl.Location = new System.Drawing.Point(272, 228);
@@ -562,7 +562,7 @@ namespace SELBERO.PF.LGM.UI.Display
          // 
          // ctrlOutputType
          // 
-         this.ctrlOutputType.AccessType = ((SDKTYPELIBLib.enumSDKAccessType)(1));
+         this.ctrlOutputType.AccessType = SDKTYPELIBLib.enumSDKAccessType.SDKAccessRead;
          this.ctrlOutputType.AutoWrite = true;
          this.ctrlOutputType.LabelUsage = SELBERO.BaseUI.enumSDKLabelUsage.LABEL_USAGE_NONE;
          this.ctrlOutputType.Location = new System.Drawing.Point(272, 312);
