@@ -600,7 +600,7 @@ namespace SELBERO.PF.LGM.UI.Display
 					//Trend-Daten
 					if (iVariable == this.m_TrendDataId)
 					{
-						String trendData = (String)newValue;
+						String sample = (String)newValue;
 						// The first live sample after a file was loaded wipes the file data so
 						// live and recorded points are never mixed.
 						if (this.m_DataFromFile == true)
@@ -610,9 +610,9 @@ namespace SELBERO.PF.LGM.UI.Display
 						}
 						// Identical consecutive strings are ignored; the observer can report the
 						// same last sample again.
-						if (trendData != this.m_LastTrendData)
+						if (sample != this.m_LastTrendData)
 						{
-							this.m_LastTrendData = trendData;
+							this.m_LastTrendData = sample;
 							this.AddDataToTrend(m_LastTrendData, false);
 						}
 						return;
