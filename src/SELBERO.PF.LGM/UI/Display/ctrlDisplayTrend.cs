@@ -630,7 +630,7 @@ namespace SELBERO.PF.LGM.UI.Display
 								// Updates are locked while the range is set so the chart redraws
 								// once.
 								this.trendData.LockUpdate = true;
-								this.trendData.set_YScRangeMax(TRVIEWERLib.enumDataScaleNumbers.YAXIS_2, m_MeasurementDistance);
+								this.trendData.set_YScRangeMax(CYAXIS_VALUE, m_MeasurementDistance);
 								this.trendData.LockUpdate = false;
 							}
 						}
@@ -873,17 +873,17 @@ namespace SELBERO.PF.LGM.UI.Display
 				{
 					System.IO.StreamWriter sw = new System.IO.StreamWriter (writestream);
 					int curve = 0;
-					// Arrays are sized 7 to match CANZCURVES; cases 7 to 10 below are reached only
-					// if that constant grows, which would also need larger arrays.
-					int[] pointer = new int[7];
-					int[] maxpointer = new int[7];
+					// Arrays are sized by CANZCURVES; cases 7 to 10 below are reached only if that
+					// constant grows.
+					int[] pointer = new int[CANZCURVES];
+					int[] maxpointer = new int[CANZCURVES];
 					double lastpoint = 0;
 					double currentpoint = 0;
 					double currentvalue = 0;
 					int currentvaluetype = 0;
 					int lastpointpos = 0;
 					bool aborter = false;
-					TRVIEWERLib.enumCurveNumbers[] curvenumber = new TRVIEWERLib.enumCurveNumbers[7]; 
+					TRVIEWERLib.enumCurveNumbers[] curvenumber = new TRVIEWERLib.enumCurveNumbers[CANZCURVES]; 
 					short year = 0,
 						month = 0,
 						day = 0,
