@@ -678,7 +678,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			//Alle Kurven auf Sichtbarkeit und Zugehörigkeit prüfen
 			for (curve = 0; curve < (((int)(TRVIEWERLib.enumCurveNumbers.CURVE_A4)) + 1); curve++)
 			{
-				if ((bool)trendData.get_CurveVisible((TRVIEWERLib.enumCurveNumbers)curve))
+				if (trendData.get_CurveVisible((TRVIEWERLib.enumCurveNumbers)curve))
 				{
 					if ((int)trendData.get_CurveRelatedScale((TRVIEWERLib.enumCurveNumbers)curve) == ((int)axis))
 					{
@@ -804,7 +804,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			{
 				type = 0;
 
-				time = (double)trendData.MakeTimeValue((System.Int16)date.Year, (System.Int16)date.Month, (System.Int16)date.Day, (System.Int16)date.Hour, (System.Int16)date.Minute, (System.Int16)date.Second, (System.Int16)date.Millisecond);
+				time = trendData.MakeTimeValue((System.Int16)date.Year, (System.Int16)date.Month, (System.Int16)date.Day, (System.Int16)date.Hour, (System.Int16)date.Minute, (System.Int16)date.Second, (System.Int16)date.Millisecond);
 				double curveValue = (double)floatValue;
 				switch (curveId)
 				{
