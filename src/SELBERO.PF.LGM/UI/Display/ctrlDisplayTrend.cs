@@ -877,12 +877,12 @@ namespace SELBERO.PF.LGM.UI.Display
 					// constant grows.
 					int[] pointer = new int[CANZCURVES];
 					int[] maxpointer = new int[CANZCURVES];
-					double lastpoint = 0;
+					double earliestpoint = 0;
 					double currentpoint = 0;
 					double currentvalue = 0;
 					int currentvaluetype = 0;
-					int lastpointpos = 0;
-					bool aborter = false;
+					int earliestcurve = 0;
+					bool finished = false;
 					TRVIEWERLib.enumCurveNumbers[] curvenumber = new TRVIEWERLib.enumCurveNumbers[CANZCURVES]; 
 					short year = 0,
 						month = 0,
@@ -936,28 +936,28 @@ namespace SELBERO.PF.LGM.UI.Display
 						maxpointer[curve] = trendData.GetDataXCount(curvenumber[curve]);
 					}
 
-					aborter = false;
+					finished = false;
 					// Merges all curves into one file in time order: each pass picks the curve
 					// whose next unread point is earliest and advances only that curve, until all
 					// pointers reach their counts.
-					while (aborter == false)
+					while (finished == false)
 					{
-						aborter = true;
+						finished = true;
 						for (curve = 0; curve < CANZCURVES; curve++)
 						{
 							if (pointer[curve] < maxpointer[curve])
 							{
-								aborter = false;
+								finished = false;
 								break;
 							}
 						}
-						if (aborter == true)
+						if (finished == true)
 						{
 							break;
 						}
 
-						lastpoint = 0;
-						lastpointpos = -1;
+						earliestpoint = 0;
+						earliestcurve = -1;
 						for (curve = 0; curve < CANZCURVES; curve++)
 						{
 							if (pointer[curve] < maxpointer[curve])
@@ -966,21 +966,21 @@ namespace SELBERO.PF.LGM.UI.Display
 								trendData.GetXData(curvenumber[curve], pointer[curve] + 1, ref currentpoint, 1);
 								// A chart time of 0 is treated as "no candidate yet", so a point
 								// whose time is exactly 0 cannot win the comparison.
-								if ((lastpoint == 0) || (currentpoint < lastpoint))
+								if ((earliestpoint == 0) || (currentpoint < earliestpoint))
 								{
-									lastpointpos = curve;
-									lastpoint = currentpoint;
+									earliestcurve = curve;
+									earliestpoint = currentpoint;
 								}
 							}
 						}
-						if (lastpointpos < 0)
+						if (earliestcurve < 0)
 						{
 							break;
 						}
-						trendData.GetYData(curvenumber[lastpointpos], pointer[lastpointpos] + 1, ref currentvalue, ref currentvaluetype, false, 1);
-						pointer[lastpointpos] ++;
+						trendData.GetYData(curvenumber[earliestcurve], pointer[earliestcurve] + 1, ref currentvalue, ref currentvaluetype, false, 1);
+						pointer[earliestcurve] ++;
 
-						switch (curvenumber[lastpointpos])
+						switch (curvenumber[earliestcurve])
 						{
 							case CCURVE_SWSIG:
 								curvename = "SWSIG";
@@ -1011,7 +1011,7 @@ namespace SELBERO.PF.LGM.UI.Display
 								curvevalue = currentvalue.ToString();
 								break;
 						}
-						trendData.SplitTimeValue(lastpoint, ref year, ref month, ref day, ref hour, ref minute, ref second, ref millisecond);
+						trendData.SplitTimeValue(earliestpoint, ref year, ref month, ref day, ref hour, ref minute, ref second, ref millisecond);
 						// Writes the format that AddDataToTrend parses: "yyyy/MM/dd HH:mm:ss.fff:
 						// NAME=value".
 						sw.WriteLine(year.ToString("0000") + "/"  +
