@@ -451,7 +451,7 @@ namespace SELBERO.PF.LGM.UI.Display
 			m_ComponentManager.AddComponent(m_TrendMEASVALId.ToString(), new CWSingleObserver (enumSDKAccessType.SDKAccessRead, VAR.VarTrendMEASVALUE.ToString(), this, m_TrendMEASVALId, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 			// Trend-Daten
 			m_TrendDataId = SELBERO.BaseUI.GenericControl.SDKComponentObserverDesc.GetNextId();
-			// Trend data is observed with execute access, unlike the other variables, which are
+			// Trend data is observed with read-write access, unlike the other variables, which are
 			// read.
 			m_ComponentManager.AddComponent(m_TrendDataId.ToString(), new CWSingleObserver (enumSDKAccessType.enumSDKReadWrite, VAR.VarTrendData.ToString(), this, m_TrendDataId, enumSDKStdAttributeObserver.SDKStdAttributeObserverOnChange));
 			// Trend-Treiben
