@@ -8,7 +8,7 @@ using Xunit;
 
 namespace PFLGMDtm.Tests
 {
-	/// <summary>The online jobs, driven through the button variables as the GUI writes them, with the sensor stand-in.</summary>
+	/// <summary>The online operations, driven through the button variables as the GUI writes them, with the sensor stand-in.</summary>
 	public class OnlineTests
 	{
 		private readonly TestFrame m_Frame = new TestFrame();

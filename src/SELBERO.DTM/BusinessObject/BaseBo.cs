@@ -134,7 +134,7 @@ namespace SELBERO.DTM.BusinessObject
 
 		#region [ Dataset ]
 
-		/// <summary>Builds the dataset for the named device type, or the first one of the list.</summary>
+		/// <summary>Builds the dataset for the named device type; false when the device list has none of that name.</summary>
 		public override bool InitializeDataset(string deviceName)
 		{
 			DeviceDescriptor devdesc = DeviceDescriptorList.GetDescriptionByName(deviceName);
