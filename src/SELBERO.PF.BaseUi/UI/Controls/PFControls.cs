@@ -135,17 +135,17 @@ namespace SELBERO.PF.BaseUi.UI.Controls
 	[ComVisible(false)]
 	public class PFRadioButton : BaseRadioButton
 	{
-		private Color m_BackColor = Color.Empty;
+		private Color m_UncheckedBackColor = Color.Empty;
 
 		public Color PressedBackColor { get; set; }
 
 		protected override void OnCheckedChanged(EventArgs e)
 		{
-			if (m_BackColor == Color.Empty)
+			if (m_UncheckedBackColor == Color.Empty)
 			{
-				m_BackColor = BackColor;
+				m_UncheckedBackColor = BackColor;
 			}
-			BackColor = (Checked && PressedBackColor != Color.Empty) ? PressedBackColor : m_BackColor;
+			BackColor = (Checked && PressedBackColor != Color.Empty) ? PressedBackColor : m_UncheckedBackColor;
 			base.OnCheckedChanged(e);
 		}
 	}
