@@ -52,7 +52,7 @@ namespace CWIoLinkCommunication
 			if (valid == false)
 			{
 				m_Dtm.Events.OnErrorMessage(string.Format("Another device is connected: vendor id 0x{0:X2}{1:X2}, device id 0x{2:X2}{3:X2}{4:X2}; expected vendor id 0x{5:X2}{6:X2}, device id 0x{7:X2}{8:X2}{9:X2}.",
-					data[7], data[8], data[9], data[10], data[11], m_Ids[0], m_Ids[1], m_Ids[2], m_Ids[3], m_Ids[4]));
+					data[CVENDORID1], data[CVENDORID1 + 1], data[CVENDORID1 + 2], data[CVENDORID1 + 3], data[CVENDORID1 + 4], m_Ids[0], m_Ids[1], m_Ids[2], m_Ids[3], m_Ids[4]));
 			}
 			return valid;
 		}
