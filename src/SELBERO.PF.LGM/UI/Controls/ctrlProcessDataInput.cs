@@ -130,11 +130,11 @@ namespace SELBERO.PF.LGM.UI.Controls
             {
                 // The range check runs once here and again below; the colour scheme changes only
                 // when the state flips, not on every update.
-                bool flag = value <= 65535;
+                bool inRange = value <= 65535;
                 m_Value = value;
-                if (flag != m_Online)
+                if (inRange != m_Online)
                 {
-                    m_Online = flag;
+                    m_Online = inRange;
                     if (m_Online)
                     {
                         // Only bits 3 to 15 are restored here because bits 0 to 2 are recoloured
@@ -162,46 +162,46 @@ namespace SELBERO.PF.LGM.UI.Controls
 
                 if (m_Value <= 65535)
                 {
-                    byte b = 0;
-                    byte b2 = 0;
-                    Color back = Color.Yellow;
-                    Color back2 = Color.FromArgb(212, 219, 227);
+                    byte valueByte = 0;
+                    byte bit = 0;
+                    Color setColor = Color.Yellow;
+                    Color clearColor = Color.FromArgb(212, 219, 227);
                     // The top 12 bits are the measurement and the low nibble holds status bits, so
                     // 0x1234 (4660) shows 291 (0x123).
                     lblMeasurementValue.Text = (m_Value >> 4).ToString();
-                    b = ToolFunctions.HighByte(m_Value);
+                    valueByte = ToolFunctions.HighByte(m_Value);
                     // Nibbles 3 and 2 come from the high byte and nibbles 1 and 0 from the low
                     // byte, so 0x1234 shows "1", "2", "3" and "4".
-                    lblNibble3.Text = ToolFunctions.GetBitRange(b, 4, 7).ToString("X");
-                    lblNibble2.Text = ToolFunctions.GetBitRange(b, 0, 3).ToString("X");
-                    lblBit15.Text = ToolFunctions.GetBit(b, 7).ToString();
-                    lblBit14.Text = ToolFunctions.GetBit(b, 6).ToString();
-                    lblBit13.Text = ToolFunctions.GetBit(b, 5).ToString();
-                    lblBit12.Text = ToolFunctions.GetBit(b, 4).ToString();
-                    lblBit11.Text = ToolFunctions.GetBit(b, 3).ToString();
-                    lblBit10.Text = ToolFunctions.GetBit(b, 2).ToString();
-                    lblBit9.Text = ToolFunctions.GetBit(b, 1).ToString();
-                    lblBit8.Text = ToolFunctions.GetBit(b, 0).ToString();
-                    b = ToolFunctions.LowByte(m_Value);
-                    lblNibble1.Text = ToolFunctions.GetBitRange(b, 4, 7).ToString("X");
-                    lblNibble0.Text = ToolFunctions.GetBitRange(b, 0, 3).ToString("X");
-                    lblBit7.Text = ToolFunctions.GetBit(b, 7).ToString();
-                    lblBit6.Text = ToolFunctions.GetBit(b, 6).ToString();
-                    lblBit5.Text = ToolFunctions.GetBit(b, 5).ToString();
-                    lblBit4.Text = ToolFunctions.GetBit(b, 4).ToString();
-                    lblBit3.Text = ToolFunctions.GetBit(b, 3).ToString();
+                    lblNibble3.Text = ToolFunctions.GetBitRange(valueByte, 4, 7).ToString("X");
+                    lblNibble2.Text = ToolFunctions.GetBitRange(valueByte, 0, 3).ToString("X");
+                    lblBit15.Text = ToolFunctions.GetBit(valueByte, 7).ToString();
+                    lblBit14.Text = ToolFunctions.GetBit(valueByte, 6).ToString();
+                    lblBit13.Text = ToolFunctions.GetBit(valueByte, 5).ToString();
+                    lblBit12.Text = ToolFunctions.GetBit(valueByte, 4).ToString();
+                    lblBit11.Text = ToolFunctions.GetBit(valueByte, 3).ToString();
+                    lblBit10.Text = ToolFunctions.GetBit(valueByte, 2).ToString();
+                    lblBit9.Text = ToolFunctions.GetBit(valueByte, 1).ToString();
+                    lblBit8.Text = ToolFunctions.GetBit(valueByte, 0).ToString();
+                    valueByte = ToolFunctions.LowByte(m_Value);
+                    lblNibble1.Text = ToolFunctions.GetBitRange(valueByte, 4, 7).ToString("X");
+                    lblNibble0.Text = ToolFunctions.GetBitRange(valueByte, 0, 3).ToString("X");
+                    lblBit7.Text = ToolFunctions.GetBit(valueByte, 7).ToString();
+                    lblBit6.Text = ToolFunctions.GetBit(valueByte, 6).ToString();
+                    lblBit5.Text = ToolFunctions.GetBit(valueByte, 5).ToString();
+                    lblBit4.Text = ToolFunctions.GetBit(valueByte, 4).ToString();
+                    lblBit3.Text = ToolFunctions.GetBit(valueByte, 3).ToString();
                     // Bits 2, 1 and 0 sit under the Stability Control, Synchronisation and
                     // Switching Signal leader lines; they turn yellow when set and grey-blue when
                     // clear.
-                    b2 = ToolFunctions.GetBit(b, 2);
-                    lblBit2.Text = b2.ToString();
-                    lblBit2.BackColor = ((b2 == 0) ? back2 : back);
-                    b2 = ToolFunctions.GetBit(b, 1);
-                    lblBit1.Text = b2.ToString();
-                    lblBit1.BackColor = ((b2 == 0) ? back2 : back);
-                    b2 = ToolFunctions.GetBit(b, 0);
-                    lblBit0.Text = b2.ToString();
-                    lblBit0.BackColor = ((b2 == 0) ? back2 : back);
+                    bit = ToolFunctions.GetBit(valueByte, 2);
+                    lblBit2.Text = bit.ToString();
+                    lblBit2.BackColor = ((bit == 0) ? clearColor : setColor);
+                    bit = ToolFunctions.GetBit(valueByte, 1);
+                    lblBit1.Text = bit.ToString();
+                    lblBit1.BackColor = ((bit == 0) ? clearColor : setColor);
+                    bit = ToolFunctions.GetBit(valueByte, 0);
+                    lblBit0.Text = bit.ToString();
+                    lblBit0.BackColor = ((bit == 0) ? clearColor : setColor);
                     // This return skips the placeholder text below, which is only for values above
                     // 65535.
                     return;
