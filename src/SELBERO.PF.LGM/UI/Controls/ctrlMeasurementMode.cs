@@ -431,10 +431,10 @@ namespace SELBERO.PF.LGM.UI.Controls
                 m_BlankingField1Id = SDKComponentObserverDesc.GetNextId();
                 // The blanking labels use a label observer rather than a value observer. Their
                 // updates arrive through IXPLabelModuleObserverCallback and DoOnLabelUpdate.
-                componentmanager.AddComponent(m_BlankingField1Id.ToString(), new CWLabelModuleObserver(m_SDKAccessType, m_Scope, VAR.LabelBlankingField1.ToString(), this, m_BlankingField1Id, default(enumLabelModuleObserverType)));
+                componentmanager.AddComponent(m_BlankingField1Id.ToString(), new CWLabelModuleObserver(m_SDKAccessType, m_Scope, VAR.LabelBlankingField1.ToString(), this, m_BlankingField1Id, enumLabelModuleObserverType.CWM_LABELTEXT));
 
                 m_BlankingField2Id = SDKComponentObserverDesc.GetNextId();
-                componentmanager.AddComponent(m_BlankingField2Id.ToString(), new CWLabelModuleObserver(m_SDKAccessType, m_Scope, VAR.LabelBlankingField2.ToString(), this, m_BlankingField2Id, default(enumLabelModuleObserverType)));
+                componentmanager.AddComponent(m_BlankingField2Id.ToString(), new CWLabelModuleObserver(m_SDKAccessType, m_Scope, VAR.LabelBlankingField2.ToString(), this, m_BlankingField2Id, enumLabelModuleObserverType.CWM_LABELTEXT));
 
             }
         }
