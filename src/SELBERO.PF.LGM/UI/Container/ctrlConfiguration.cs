@@ -59,7 +59,7 @@ namespace SELBERO.PF.LGM.UI.Container
         /// failure.
         /// </summary>
         public ctrlConfiguration()
-            : base(((VAR)VAR.VarLastValidationFailVariable).ToString())
+            : base(VAR.VarLastValidationFailVariable.ToString())
 		{
 			// This call is required by the Win Form Designer.
 			InitializeComponent();
@@ -71,14 +71,14 @@ namespace SELBERO.PF.LGM.UI.Container
             
             m_ControlList = new Hashtable();
 
-            this.SetHeaderVariables(((VAR)VAR.VarDeviceName).ToString(),
-                ((VAR)VAR.LabelDeviceDescription).ToString(),
-                ((VAR)VAR.PictureDeviceLogo).ToString(),
-                ((VAR)VAR.PictureSubManufacturerLogo).ToString());
+            this.SetHeaderVariables(VAR.VarDeviceName.ToString(),
+                VAR.LabelDeviceDescription.ToString(),
+                VAR.PictureDeviceLogo.ToString(),
+                VAR.PictureSubManufacturerLogo.ToString());
 
-            this.SetTreeButttonVariables(((VAR)VAR.ButtonShowHeader).ToString(),
-                ((VAR)VAR.ButtonUpload).ToString(),
-                ((VAR)VAR.ButtonDownload).ToString());
+            this.SetTreeButttonVariables(VAR.ButtonShowHeader.ToString(),
+                VAR.ButtonUpload.ToString(),
+                VAR.ButtonDownload.ToString());
         }
 
 		/// <summary>
@@ -140,32 +140,32 @@ namespace SELBERO.PF.LGM.UI.Container
             // The second argument is the tree level (0 = top, 1 = child). The third is the display
             // opened by the item. Items without one are shown through their own name, which
             // ShowDisplay maps to a page.
-            this.AddTreeItem(((VAR)VAR.MenuOverview).ToString(), 0);
+            this.AddTreeItem(VAR.MenuOverview.ToString(), 0);
 
                 // The parent and its first child both open the same page, so selecting either
                 // shows the same display.
-                this.AddTreeItem(((VAR)VAR.LabelOperationParameter).ToString(), 0, ((VAR)VAR.MenuMeasurementValue).ToString());
-                    this.AddTreeItem(((VAR)VAR.LabelMeasurementValue).ToString(), 1, ((VAR)VAR.MenuMeasurementValue).ToString());
-                    this.AddTreeItem(((VAR)VAR.LabelObjectIdentification).ToString(), 1, ((VAR)VAR.MenuObjectIdentification).ToString());
-                    this.AddTreeItem(((VAR)VAR.LabelBlankingField).ToString(), 1, ((VAR)VAR.MenuBlankingField).ToString());
+                this.AddTreeItem(VAR.LabelOperationParameter.ToString(), 0, VAR.MenuMeasurementValue.ToString());
+                    this.AddTreeItem(VAR.LabelMeasurementValue.ToString(), 1, VAR.MenuMeasurementValue.ToString());
+                    this.AddTreeItem(VAR.LabelObjectIdentification.ToString(), 1, VAR.MenuObjectIdentification.ToString());
+                    this.AddTreeItem(VAR.LabelBlankingField.ToString(), 1, VAR.MenuBlankingField.ToString());
 
-                this.AddTreeItem(((VAR)VAR.LabelSensorConfiguration).ToString(), 0, ((VAR)VAR.MenuMeasurementConfiguration).ToString());
-                    this.AddTreeItem(((VAR)VAR.LabelSensorFrontend).ToString(), 1, ((VAR)VAR.MenuMeasurementConfiguration).ToString());
-                    this.AddTreeItem(((VAR)VAR.LabelMiscellaneousFunctions).ToString(), 1, ((VAR)VAR.MenuEventConfiguration).ToString());
+                this.AddTreeItem(VAR.LabelSensorConfiguration.ToString(), 0, VAR.MenuMeasurementConfiguration.ToString());
+                    this.AddTreeItem(VAR.LabelSensorFrontend.ToString(), 1, VAR.MenuMeasurementConfiguration.ToString());
+                    this.AddTreeItem(VAR.LabelMiscellaneousFunctions.ToString(), 1, VAR.MenuEventConfiguration.ToString());
 
-                this.AddTreeItem(((VAR)VAR.LabelDiagnosis).ToString(), 0, ((VAR)VAR.MenuDiagnosis).ToString());
+                this.AddTreeItem(VAR.LabelDiagnosis.ToString(), 0, VAR.MenuDiagnosis.ToString());
 
-                this.AddTreeItem(((VAR)VAR.LabelObserve).ToString(), 0, ((VAR)VAR.MenuObserveMeasurementValue).ToString());
-                    this.AddTreeItem(((VAR)VAR.LabelObserveMeasurement).ToString(), 1, ((VAR)VAR.MenuObserveMeasurementValue).ToString());
-                    this.AddTreeItem(((VAR)VAR.LabelObserveObjectIdentification).ToString(), 1, ((VAR)VAR.MenuObserveObjectIdentification).ToString());
-                    this.AddTreeItem(((VAR)VAR.MenuTrend).ToString(), 1);
+                this.AddTreeItem(VAR.LabelObserve.ToString(), 0, VAR.MenuObserveMeasurementValue.ToString());
+                    this.AddTreeItem(VAR.LabelObserveMeasurement.ToString(), 1, VAR.MenuObserveMeasurementValue.ToString());
+                    this.AddTreeItem(VAR.LabelObserveObjectIdentification.ToString(), 1, VAR.MenuObserveObjectIdentification.ToString());
+                    this.AddTreeItem(VAR.MenuTrend.ToString(), 1);
 
-                this.AddTreeItem(((VAR)VAR.LabelService).ToString(), 0, ((VAR)VAR.MenuService).ToString());
+                this.AddTreeItem(VAR.LabelService.ToString(), 0, VAR.MenuService.ToString());
 
-            this.AddTreeItem(((VAR)VAR.MenuAbout).ToString(), 0);
+            this.AddTreeItem(VAR.MenuAbout.ToString(), 0);
 
             // The overview is shown first, which also creates and caches its page.
-            this.ShowDisplay(((VAR)VAR.MenuOverview).ToString());
+            this.ShowDisplay(VAR.MenuOverview.ToString());
         }
 
         public override bool ShowDisplay(string displayname)
@@ -240,11 +240,11 @@ namespace SELBERO.PF.LGM.UI.Container
                             // The about page gets its display name and the names of the variables
                             // it shows, instead of fixed text.
                             ctrl = new ctrlDisplayAbout();
-                            ((ctrlDisplayAbout)ctrl).SetDisplayName(((VAR)VAR.MenuAbout).ToString());
-                            ((ctrlDisplayAbout)ctrl).VariableDevice = ((VAR)VAR.VarDeviceName).ToString();
-                            ((ctrlDisplayAbout)ctrl).VariableVersion = ((VAR)VAR.VarDtmVersion).ToString();
-                            ((ctrlDisplayAbout)ctrl).VariableBuildDate = ((VAR)VAR.VarDtmBuildDate).ToString();
-                            ((ctrlDisplayAbout)ctrl).VariableLabelDevice = ((VAR)VAR.LabelDtmInfoName).ToString();
+                            ((ctrlDisplayAbout)ctrl).SetDisplayName(VAR.MenuAbout.ToString());
+                            ((ctrlDisplayAbout)ctrl).VariableDevice = VAR.VarDeviceName.ToString();
+                            ((ctrlDisplayAbout)ctrl).VariableVersion = VAR.VarDtmVersion.ToString();
+                            ((ctrlDisplayAbout)ctrl).VariableBuildDate = VAR.VarDtmBuildDate.ToString();
+                            ((ctrlDisplayAbout)ctrl).VariableLabelDevice = VAR.LabelDtmInfoName.ToString();
                             break;
                     }
                 }
