@@ -286,9 +286,7 @@ namespace SELBERO.PF.LGM.UI.Container
                 }
             }
 
-            bool bRet = base.ShowDisplay(displayname);
-
-            return bRet;
+            return base.ShowDisplay(displayname);
         }
 
         protected override void OnDiscardUnsavedChanges(bool success)
