@@ -287,14 +287,7 @@ namespace SELBERO.PF.LGM.UI.Controls
             // the UI thread without blocking the caller.
             if (InvokeRequired)
             {
-                DoOnUpdateDelegate method = DoOnUpdate;
-                object[] args = new object[3]
-                {
-                    iVariable,
-                    enObserver,
-                    newValue
-                };
-                BeginInvoke(method, args);
+                BeginInvoke(new DoOnUpdateDelegate(DoOnUpdate), new object[] { iVariable, enObserver, newValue });
             }
             else
             {
