@@ -934,7 +934,7 @@ namespace SELBERO.PF.LGM.UI.Controls
                 {
                     DoOnUpdateDelegate DelegateToSetNewValue = new DoOnUpdateDelegate(this.DoOnUpdate);
                     object[] Arguments = new object[] { iVariable, enObserver, newValue };
-                    this.BeginInvoke((Delegate)DelegateToSetNewValue, Arguments);
+                    this.BeginInvoke(DelegateToSetNewValue, Arguments);
                 }
                 else
                 {
@@ -967,7 +967,7 @@ namespace SELBERO.PF.LGM.UI.Controls
                 {
                     DoOnLabelUpdateDelegate DelegateToSetNewValue = new DoOnLabelUpdateDelegate(this.DoOnLabelUpdate);
                     object[] Arguments = new object[] { iVariable, enObserver, newValue };
-                    this.BeginInvoke((Delegate)DelegateToSetNewValue, Arguments);
+                    this.BeginInvoke(DelegateToSetNewValue, Arguments);
                 }
                 else
                 {
