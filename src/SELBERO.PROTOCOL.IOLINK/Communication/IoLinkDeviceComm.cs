@@ -144,7 +144,7 @@ namespace SELBERO.PROTOCOL.IOLINK.Communication
 		}
 
 		//
-		// CIoLinkDeviceCommCOMBase Implementierungen
+		// DeviceComm Implementierungen
 		//
 		public override void OnTransactionResponse(BaseTransactionInfo TInfo)
 		{
